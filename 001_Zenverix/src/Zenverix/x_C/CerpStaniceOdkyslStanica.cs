@@ -1,0 +1,46 @@
+using System.Xml.Serialization;
+using BRIRINIX;
+using BRIRINIX.XForms.Entities;
+using BRIRINIX.XForms.Interface;
+using BRIRINIX.XForms.Interface.Entities;
+using BRIRINIX.XForms.Repository;
+using BRIRINIX.XForms.Abstract;
+using BRIRINIX.XForms.Operations;
+using BRIRINIX.XForms.Operations.EntityOperation;
+using BRIRINIX.XForms.DataContext;
+using BRIRINIX.XForms.Predef;
+using BRIRINIX.XForms.AdditionalClasses;
+using BRIRINIX.XForms.ToRemove;
+
+namespace Zenverix.x_C
+{
+    /// <summary>
+    /// Column names for CerpStaniceOdkyslStanica. The list is the same as its CerpStanice*
+    /// siblings. Because the lists are separate copies, a rename in one leaves the others stale.
+    /// </summary>
+    public class CerpStaniceOdkyslStanica
+    {
+        public const string AutomTlakStanice = "AutomTlakStanice";
+        public const string CerpStaniceOV = "CerpStaniceOV";
+        public const string CerpStanicePV = "CerpStanicePV";
+        public const string Id = "Id";
+        public const string Kanalizacie_Id = "Kanalizacie_Id";
+        public const string Kapacita = "Kapacita";
+        public const string Nazov = "Nazov";
+        public const string Obce_Id = "Obce_Id";
+        public const string ObceCast_Id = "ObceCast_Id";
+        public const string OdkyslStanica = "OdkyslStanica";
+        public const string Ok = "Ok";
+        public const string PlneAuto = "PlneAuto";
+        public const string PrecerpStanice = "PrecerpStanice";
+        /// <summary>
+        /// Prevadzky_Id is the extra column compared with the CerpStanice base list.
+        /// </summary>
+        public const string Prevadzky_Id = "Prevadzky_Id";
+        public const string PvPz = "PvPz";
+        public const string TimeStamp = "TimeStamp";
+        public const string TypMajetku_Id = "TypMajetku_Id";
+        public const string Vodovody_Id = "Vodovody_Id";
+        public const string VUV = "VUV";
+    }
+}

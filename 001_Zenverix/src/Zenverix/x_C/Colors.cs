@@ -1,0 +1,31 @@
+using System.Xml.Serialization;
+using BRIRINIX;
+using BRIRINIX.XForms.Entities;
+using BRIRINIX.XForms.Interface;
+using BRIRINIX.XForms.Interface.Entities;
+using BRIRINIX.XForms.Repository;
+using BRIRINIX.XForms.Abstract;
+using BRIRINIX.XForms.Operations;
+using BRIRINIX.XForms.Operations.EntityOperation;
+using BRIRINIX.XForms.DataContext;
+using BRIRINIX.XForms.Predef;
+using BRIRINIX.XForms.AdditionalClasses;
+using BRIRINIX.XForms.ToRemove;
+
+namespace Zenverix.x_C
+{
+    /// <summary>
+    /// Column names for Colors. R, G and B are three separate single-letter columns. Their exact
+    /// upper-case spelling must match the table.
+    /// </summary>
+    public class Colors
+    {
+        public const string B = "B";
+        public const string G = "G";
+        public const string Id = "Id";
+        public const string Name = "Name";
+        public const string Ok = "Ok";
+        public const string R = "R";
+        public const string TimeStamp = "TimeStamp";
+    }
+}

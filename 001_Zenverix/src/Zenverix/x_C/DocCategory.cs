@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+using BRIRINIX;
+using BRIRINIX.XForms.Entities;
+using BRIRINIX.XForms.Interface;
+using BRIRINIX.XForms.Interface.Entities;
+using BRIRINIX.XForms.Repository;
+using BRIRINIX.XForms.Abstract;
+using BRIRINIX.XForms.Operations;
+using BRIRINIX.XForms.Operations.EntityOperation;
+using BRIRINIX.XForms.DataContext;
+using BRIRINIX.XForms.Predef;
+using BRIRINIX.XForms.AdditionalClasses;
+using BRIRINIX.XForms.ToRemove;
+
+namespace Zenverix.x_C
+{
+    /// <summary>
+    /// Column names for DocCategory. Each value must match the column name exactly, because callers
+    /// use these strings as column identifiers.
+    /// </summary>
+    public class DocCategory
+    {
+        public const string Id = "Id";
+        public const string Nazov = "Nazov";
+        public const string Ok = "Ok";
+        public const string TimeStamp = "TimeStamp";
+    }
+}

@@ -1,0 +1,32 @@
+using System.Xml.Serialization;
+using BRIRINIX;
+using BRIRINIX.XForms.Entities;
+using BRIRINIX.XForms.Interface;
+using BRIRINIX.XForms.Interface.Entities;
+using BRIRINIX.XForms.Repository;
+using BRIRINIX.XForms.Abstract;
+using BRIRINIX.XForms.Operations;
+using BRIRINIX.XForms.Operations.EntityOperation;
+using BRIRINIX.XForms.DataContext;
+using BRIRINIX.XForms.Predef;
+using BRIRINIX.XForms.AdditionalClasses;
+using BRIRINIX.XForms.ToRemove;
+
+namespace Zenverix.x_C
+{
+    /// <summary>
+    /// Column names for DocChangeLogColumnNames. Column and UserColumn are separate columns, and so
+    /// are Poradie and Visible.
+    /// </summary>
+    public class DocChangeLogColumnNames
+    {
+        public const string Column = "Column";
+        public const string Id = "Id";
+        public const string Ok = "Ok";
+        public const string Poradie = "Poradie";
+        public const string Text = "Text";
+        public const string TimeStamp = "TimeStamp";
+        public const string UserColumn = "UserColumn";
+        public const string Visible = "Visible";
+    }
+}

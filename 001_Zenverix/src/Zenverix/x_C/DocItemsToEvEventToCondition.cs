@@ -1,0 +1,29 @@
+using System.Xml.Serialization;
+using BRIRINIX;
+using BRIRINIX.XForms.Entities;
+using BRIRINIX.XForms.Interface;
+using BRIRINIX.XForms.Interface.Entities;
+using BRIRINIX.XForms.Repository;
+using BRIRINIX.XForms.Abstract;
+using BRIRINIX.XForms.Operations;
+using BRIRINIX.XForms.Operations.EntityOperation;
+using BRIRINIX.XForms.DataContext;
+using BRIRINIX.XForms.Predef;
+using BRIRINIX.XForms.AdditionalClasses;
+using BRIRINIX.XForms.ToRemove;
+
+namespace Zenverix.x_C
+{
+    /// <summary>
+    /// Column names of the link table between DocItems and DocEvEventToCondition. Each row pairs
+    /// one _Id from each table.
+    /// </summary>
+    public class DocItemsToEvEventToCondition
+    {
+        public const string DocEvEventToCondition_Id = "DocEvEventToCondition_Id";
+        public const string DocItems_Id = "DocItems_Id";
+        public const string Id = "Id";
+        public const string Ok = "Ok";
+        public const string TimeStamp = "TimeStamp";
+    }
+}

@@ -1,0 +1,33 @@
+using System.Xml.Serialization;
+using BRIRINIX;
+using BRIRINIX.XForms.Entities;
+using BRIRINIX.XForms.Interface;
+using BRIRINIX.XForms.Interface.Entities;
+using BRIRINIX.XForms.Repository;
+using BRIRINIX.XForms.Abstract;
+using BRIRINIX.XForms.Operations;
+using BRIRINIX.XForms.Operations.EntityOperation;
+using BRIRINIX.XForms.DataContext;
+using BRIRINIX.XForms.Predef;
+using BRIRINIX.XForms.AdditionalClasses;
+using BRIRINIX.XForms.ToRemove;
+
+namespace Zenverix.x_C
+{
+    /// <summary>
+    /// Column names for DocItemsToTab, linking DocItems to DocTabs. Row, Column, Width and Height
+    /// are four separate columns.
+    /// </summary>
+    public class DocItemsToTab
+    {
+        public const string Column = "Column";
+        public const string DocItems_Id = "DocItems_Id";
+        public const string DocTabs_Id = "DocTabs_Id";
+        public const string Height = "Height";
+        public const string Id = "Id";
+        public const string Ok = "Ok";
+        public const string Row = "Row";
+        public const string TimeStamp = "TimeStamp";
+        public const string Width = "Width";
+    }
+}

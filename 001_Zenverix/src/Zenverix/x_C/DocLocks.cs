@@ -1,0 +1,30 @@
+using System.Xml.Serialization;
+using BRIRINIX;
+using BRIRINIX.XForms.Entities;
+using BRIRINIX.XForms.Interface;
+using BRIRINIX.XForms.Interface.Entities;
+using BRIRINIX.XForms.Repository;
+using BRIRINIX.XForms.Abstract;
+using BRIRINIX.XForms.Operations;
+using BRIRINIX.XForms.Operations.EntityOperation;
+using BRIRINIX.XForms.DataContext;
+using BRIRINIX.XForms.Predef;
+using BRIRINIX.XForms.AdditionalClasses;
+using BRIRINIX.XForms.ToRemove;
+
+namespace Zenverix.x_C
+{
+    /// <summary>
+    /// Column names for DocLocks. The timestamp column is lower-case here, as in DocAttachements,
+    /// and must be matched in that case.
+    /// </summary>
+    public class DocLocks
+    {
+        public const string Datum = "Datum";
+        public const string DocFolders_Id = "DocFolders_Id";
+        public const string Id = "Id";
+        public const string Ok = "Ok";
+        public const string timestamp = "timestamp";
+        public const string UserSettings_Id = "UserSettings_Id";
+    }
+}

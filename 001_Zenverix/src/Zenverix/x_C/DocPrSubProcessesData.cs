@@ -1,0 +1,33 @@
+using System.Xml.Serialization;
+using BRIRINIX;
+using BRIRINIX.XForms.Entities;
+using BRIRINIX.XForms.Interface;
+using BRIRINIX.XForms.Interface.Entities;
+using BRIRINIX.XForms.Repository;
+using BRIRINIX.XForms.Abstract;
+using BRIRINIX.XForms.Operations;
+using BRIRINIX.XForms.Operations.EntityOperation;
+using BRIRINIX.XForms.DataContext;
+using BRIRINIX.XForms.Predef;
+using BRIRINIX.XForms.AdditionalClasses;
+using BRIRINIX.XForms.ToRemove;
+
+namespace Zenverix.x_C
+{
+    /// <summary>
+    /// Column names for DocPrSubProcessesData. NewPoznamka and Poznamka are separate columns, as
+    /// are NewSubProcess and DocPrSubProcesses_Id.
+    /// </summary>
+    public class DocPrSubProcessesData
+    {
+        public const string DatumUkoncenia = "DatumUkoncenia";
+        public const string DocPrSubProcesses_Id = "DocPrSubProcesses_Id";
+        public const string Id = "Id";
+        public const string NewPoznamka = "NewPoznamka";
+        public const string NewSubProcess = "NewSubProcess";
+        public const string Ok = "Ok";
+        public const string Poznamka = "Poznamka";
+        public const string TimeStamp = "TimeStamp";
+        public const string UserSettings_Id = "UserSettings_Id";
+    }
+}

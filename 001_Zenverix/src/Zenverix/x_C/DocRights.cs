@@ -1,0 +1,32 @@
+using System.Xml.Serialization;
+using BRIRINIX;
+using BRIRINIX.XForms.Entities;
+using BRIRINIX.XForms.Interface;
+using BRIRINIX.XForms.Interface.Entities;
+using BRIRINIX.XForms.Repository;
+using BRIRINIX.XForms.Abstract;
+using BRIRINIX.XForms.Operations;
+using BRIRINIX.XForms.Operations.EntityOperation;
+using BRIRINIX.XForms.DataContext;
+using BRIRINIX.XForms.Predef;
+using BRIRINIX.XForms.AdditionalClasses;
+using BRIRINIX.XForms.ToRemove;
+
+namespace Zenverix.x_C
+{
+    /// <summary>
+    /// Column names for DocRights. FennovelCode has an upper-case first letter here. Nazov and
+    /// NazovItem are distinct columns.
+    /// </summary>
+    public class DocRights
+    {
+        public const string FennovelCode = "FennovelCode";
+        public const string ForDocuments = "ForDocuments";
+        public const string Id = "Id";
+        public const string Nazov = "Nazov";
+        public const string NazovItem = "NazovItem";
+        public const string Ok = "Ok";
+        public const string Order = "Order";
+        public const string TimeStamp = "TimeStamp";
+    }
+}

@@ -1,0 +1,30 @@
+using System.Xml.Serialization;
+using BRIRINIX;
+using BRIRINIX.XForms.Entities;
+using BRIRINIX.XForms.Interface;
+using BRIRINIX.XForms.Interface.Entities;
+using BRIRINIX.XForms.Repository;
+using BRIRINIX.XForms.Abstract;
+using BRIRINIX.XForms.Operations;
+using BRIRINIX.XForms.Operations.EntityOperation;
+using BRIRINIX.XForms.DataContext;
+using BRIRINIX.XForms.Predef;
+using BRIRINIX.XForms.AdditionalClasses;
+using BRIRINIX.XForms.ToRemove;
+
+namespace Zenverix.x_C
+{
+    /// <summary>
+    /// Column names for DocUserDocumentType. ExeFile is stored per pair of UserSettings_Id and
+    /// DocDocumentType_Id.
+    /// </summary>
+    public class DocUserDocumentType
+    {
+        public const string DocDocumentType_Id = "DocDocumentType_Id";
+        public const string ExeFile = "ExeFile";
+        public const string Id = "Id";
+        public const string Ok = "Ok";
+        public const string TimeStamp = "TimeStamp";
+        public const string UserSettings_Id = "UserSettings_Id";
+    }
+}

@@ -1,0 +1,25 @@
+using System.Collections.Concurrent;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using Newtonsoft.Json;
+
+namespace Zenverix.x_C
+{
+    /// <summary>
+    /// The bare keys are the common four. EvrafenLimityStlpceToLimity refers to this table's Id
+    /// through EvrafenLimityStlpce_Id.
+    /// </summary>
+    public class EvrafenLimityStlpce
+    {
+        #region ' Constants
+
+        public const string Id = "Id";
+        public const string Nazov = "Nazov";
+        public const string Ok = "Ok";
+        public const string TimeStamp = "TimeStamp";
+
+        #endregion
+    }
+}

@@ -1,0 +1,28 @@
+using System.Xml.Serialization;
+using BRIRINIX;
+using BRIRINIX.XForms.Entities;
+using BRIRINIX.XForms.Interface;
+using BRIRINIX.XForms.Interface.Entities;
+using BRIRINIX.XForms.Repository;
+using BRIRINIX.XForms.Abstract;
+using BRIRINIX.XForms.Operations;
+using BRIRINIX.XForms.Operations.EntityOperation;
+using BRIRINIX.XForms.DataContext;
+using BRIRINIX.XForms.Predef;
+using BRIRINIX.XForms.AdditionalClasses;
+using BRIRINIX.XForms.ToRemove;
+
+namespace Zenverix.x_C
+{
+    /// <summary>
+    /// Column names for EvrafenVzorkovacieDni. Values are inlined at compile time into referencing
+    /// code, so every dependent assembly must be rebuilt after a change.
+    /// </summary>
+    public class EvrafenVzorkovacieDni
+    {
+        public const string Id = "Id";
+        public const string Nazov = "Nazov";
+        public const string Ok = "Ok";
+        public const string TimeStamp = "TimeStamp";
+    }
+}

@@ -1,0 +1,11 @@
+namespace Zenverix.x_C
+{
+    public class Mena {
+        public const string Id = "Id";
+        public const string KurzVociEuru = "KurzVociEuru";
+        public const string Nazov = "Nazov";
+        public const string Ok = "Ok";
+        public const string Skratka = "Skratka";
+        public const string TimeStamp = "TimeStamp";
+    }
+}

@@ -1,0 +1,14 @@
+namespace Zenverix.x_C
+{
+    /// <summary>
+    /// Lookup table with only Id, Ok, Text and TimeStamp. OdpCovPrevVstupy refers to it through
+    /// OdpCovPrevVstupyCharakter_Id.
+    /// </summary>
+    public class OdpCovPrevVstupyCharakter
+    {
+        public const string Id = "Id";
+        public const string Ok = "Ok";
+        public const string Text = "Text";
+        public const string TimeStamp = "TimeStamp";
+    }
+}

@@ -1,0 +1,22 @@
+namespace Zenverix.x_C
+{
+    /// <summary>
+    /// Obsahuje konstanty pre prácu s tabuľkou V4_ProtokolyCenySoZlavouLab. Slúži len na čítanie view.
+    /// </summary>
+    public class V4ProtokolyCenySoZlavouLab
+    {
+        /// <summary>
+        /// Same columns as V4ProtokolyCenySoZlavou plus Lab_Id, so the lab variant can be read with
+        /// shared code and one extra key.
+        /// </summary>
+        public const string Cena = "Cena";
+        public const string CenaSoZlavou = "CenaSoZlavou";
+        public const string Dispeceri_Id = "Dispeceri_Id";
+        public const string Lab_Id = "Lab_Id";
+        public const string Nazov = "Nazov";
+        public const string Obce_Id = "Obce_Id";
+        public const string Pocet = "Pocet";
+        public const string Protokoly_Id = "Protokoly_Id";
+        public const string Strediska_Id = "Strediska_Id";
+    }
+}

@@ -1,0 +1,49 @@
+namespace Zenverix.x_C
+{
+    /// <summary>
+    /// Column names for VV317Savom. The letter number and the date are each stored twice, once for
+    /// the complainant (Stazovatela) and once for the reply (Odpovede).
+    /// </summary>
+    public class VV317Savom
+    {
+        public const string BezProtokolu = "BezProtokolu";
+        /// <summary>
+        /// Calculated_UK is listed with the other columns and is read by name like them.
+        /// </summary>
+        public const string Calculated_UK = "Calculated_UK";
+        public const string CisloDopisuOdpovede = "CisloDopisuOdpovede";
+        public const string CisloDopisuStazovatela = "CisloDopisuStazovatela";
+        public const string CisloSAP = "CisloSAP";
+        public const string DatumDopisuOdpovede = "DatumDopisuOdpovede";
+        public const string DatumDopisuStazovatela = "DatumDopisuStazovatela";
+        public const string DatumUkoncenia = "DatumUkoncenia";
+        public const string DatumVzniku = "DatumVzniku";
+        public const string Export = "Export";
+        public const string Id = "Id";
+        public const string Nazov = "Nazov";
+        public const string Ok = "Ok";
+        /// <summary>
+        /// Opravneny_Pracovnici_Id and Opravujuca_Protokoly_Id carry role words before the key
+        /// name, so they stay distinct from plain Protokoly_Id.
+        /// </summary>
+        public const string Opravneny_Pracovnici_Id = "Opravneny_Pracovnici_Id";
+        public const string Opravujuca_Protokoly_Id = "Opravujuca_Protokoly_Id";
+        public const string PocetPodani = "PocetPodani";
+        public const string PodanieExterne = "PodanieExterne";
+        public const string Prevadzky_Id = "Prevadzky_Id";
+        public const string PricinaUdalosti = "PricinaUdalosti";
+        public const string Protokoly_Id = "Protokoly_Id";
+        public const string SposobRiesenia = "SposobRiesenia";
+        /// <summary>
+        /// The complainant has a key column and also free name and address columns, so a row can
+        /// carry text even when the key is empty.
+        /// </summary>
+        public const string Stazovatel_Odberatelia_Id = "Stazovatel_Odberatelia_Id";
+        public const string StazovatelAdresa = "StazovatelAdresa";
+        public const string StazovatelMeno = "StazovatelMeno";
+        public const string TimeStamp = "TimeStamp";
+        public const string V317DodrzanieStandardu_Id = "V317DodrzanieStandardu_Id";
+        public const string V317SpecifikaciaOM_Id = "V317SpecifikaciaOM_Id";
+        public const string V317SposobPodania_Id = "V317SposobPodania_Id";
+    }
+}
