@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using ZenroVia.Lib;
-using ZenroVia.Db;
-using ZenroVia.Datasets;
 using ZenroVia.Enums;
 
 /// <summary>

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using x_TV = Previs.x_TV;
+using x_TV = Zenverix.x_TV;
 
 
 namespace ZenroVia

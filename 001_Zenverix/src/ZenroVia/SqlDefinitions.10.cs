@@ -7,7 +7,7 @@ namespace ZenroVia
     {
         /// <summary>
         /// Builds the column definitions of the Firma table and registers them in dtData under
-        /// Previs.x_TV.Firma. Each entry maps a column name to a Values record holding nullability,
+        /// Zenverix.x_TV.Firma. Each entry maps a column name to a Values record holding nullability,
         /// CLR type, SQL type, length, precision, default value, message number and the isPostponed
         /// flag. dtData is filled in place and nothing is returned. The method can run only once
         /// per dtData, because the final Add throws if the Firma key is already present.
@@ -411,7 +411,7 @@ namespace ZenroVia
 
             // The Firma definitions are registered last, after every column has been added, so
             // dtData only ever sees the complete set. This Add throws ArgumentException if
-            // Previs.x_TV.Firma is already a key in dtData.
+            // Zenverix.x_TV.Firma is already a key in dtData.
             dtData.Add(Zenverix.x_TV.Firma, dtFirma);
         }
     }

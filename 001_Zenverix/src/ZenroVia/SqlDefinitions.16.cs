@@ -13,7 +13,7 @@ namespace ZenroVia
         /// may appear only once. Values arguments read as: nullable, CLR type, SQL type, length,
         /// precision, default, ordinal.
         /// </summary>
-        private static void SetNormy(Dictionary<ZenroVia.Previs.x_TV, Dictionary<string, Values>> dtData)
+        private static void SetNormy(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             Dictionary<string, Values> dt = new Dictionary<string, Values>();
             // Entries are added alphabetically, but the last argument gives the physical column
@@ -33,13 +33,13 @@ namespace ZenroVia
             // Timestamp columns are mapped to object because the server fills them with a row
             // version. Every table here has one except Objekty.
             dt.Add("TimeStamp", new Values(false, typeof(object), SqlType.sqltimestamp, null, null, null, 8));
-            dtData.Add(ZenroVia.Previs.x_TV.Normy, dt);
+            dtData.Add(Zenverix.x_TV.Normy, dt);
         }
 
         /// <summary>
         /// Obce ordinals run 1 through 8. Okresy_Id is required, while Prevadzky_Id may stay null.
         /// </summary>
-        private static void SetObce(Dictionary<ZenroVia.Previs.x_TV, Dictionary<string, Values>> dtData)
+        private static void SetObce(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             Dictionary<string, Values> dt = new Dictionary<string, Values>();
             dt.Add("Id", new Values(false, typeof(int), SqlType.sqlint, null, 10, null, 1));
@@ -52,10 +52,10 @@ namespace ZenroVia
             // ZranObl is a non-nullable bit with no default, unlike Ok, so every insert has to
             // supply it.
             dt.Add("ZranObl", new Values(false, typeof(bool), SqlType.sqlbit, null, null, null, 6));
-            dtData.Add(ZenroVia.Previs.x_TV.Obce, dt);
+            dtData.Add(Zenverix.x_TV.Obce, dt);
         }
 
-        private static void SetObceCast(Dictionary<ZenroVia.Previs.x_TV, Dictionary<string, Values>> dtData)
+        private static void SetObceCast(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             Dictionary<string, Values> dt = new Dictionary<string, Values>();
             dt.Add("Id", new Values(false, typeof(int), SqlType.sqlint, null, 10, null, 1));
@@ -68,7 +68,7 @@ namespace ZenroVia
             dt.Add("Okresy_Id", new Values(true, typeof(int), SqlType.sqlint, null, 10, null, 4));
             // TimeStamp sits at ordinal 2 in this table rather than near the end.
             dt.Add("TimeStamp", new Values(false, typeof(object), SqlType.sqltimestamp, null, null, null, 2));
-            dtData.Add(ZenroVia.Previs.x_TV.ObceCast, dt);
+            dtData.Add(Zenverix.x_TV.ObceCast, dt);
         }
 
         /// <summary>
@@ -76,7 +76,7 @@ namespace ZenroVia
         /// varchar(11) rather than int. Code that assumes an int Id or a row version cannot use
         /// this table.
         /// </summary>
-        private static void SetObjekty(Dictionary<ZenroVia.Previs.x_TV, Dictionary<string, Values>> dtData)
+        private static void SetObjekty(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             Dictionary<string, Values> dt = new Dictionary<string, Values>();
             // Length 8000 is the largest size a non-max varchar can declare.
@@ -90,10 +90,10 @@ namespace ZenroVia
             dt.Add("Techuv", new Values(true, typeof(bool), SqlType.sqlbit, null, null, null, 10));
             dt.Add("TypOdbernehoObjektu_Id", new Values(true, typeof(int), SqlType.sqlint, null, 10, null, 4));
             dt.Add("TypOdbernehoObjektuVakCudzi_Id", new Values(true, typeof(int), SqlType.sqlint, null, 10, null, 5));
-            dtData.Add(ZenroVia.Previs.x_TV.Objekty, dt);
+            dtData.Add(Zenverix.x_TV.Objekty, dt);
         }
 
-        private static void SetObvody(Dictionary<ZenroVia.Previs.x_TV, Dictionary<string, Values>> dtData)
+        private static void SetObvody(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             Dictionary<string, Values> dt = new Dictionary<string, Values>();
             dt.Add("Id", new Values(false, typeof(int), SqlType.sqlint, null, 10, null, 1));
@@ -102,14 +102,14 @@ namespace ZenroVia
             dt.Add("Osoba", new Values(true, typeof(string), SqlType.sqlvarchar, 30, null, null, 4));
             dt.Add("Prevadzky_Id", new Values(false, typeof(int), SqlType.sqlint, null, 10, null, 2));
             dt.Add("TimeStamp", new Values(false, typeof(object), SqlType.sqltimestamp, null, null, null, 5));
-            dtData.Add(ZenroVia.Previs.x_TV.Obvody, dt);
+            dtData.Add(Zenverix.x_TV.Obvody, dt);
         }
 
         /// <summary>
         /// Odberatelia uses ordinals 1 through 24. The obsolete_ columns keep their slots, so
         /// removing one would leave a gap in the numbering.
         /// </summary>
-        private static void SetOdberatelia(Dictionary<ZenroVia.Previs.x_TV, Dictionary<string, Values>> dtData)
+        private static void SetOdberatelia(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             Dictionary<string, Values> dt = new Dictionary<string, Values>();
             dt.Add("Banka", new Values(true, typeof(string), SqlType.sqlvarchar, 30, null, null, 8));
@@ -139,14 +139,14 @@ namespace ZenroVia
             // Zlava is a required int with default 0, so a missing value is stored as 0 rather
             // than null.
             dt.Add("Zlava", new Values(false, typeof(int), SqlType.sqlint, null, 10, 0, 12));
-            dtData.Add(ZenroVia.Previs.x_TV.Odberatelia, dt);
+            dtData.Add(Zenverix.x_TV.Odberatelia, dt);
         }
 
         /// <summary>
         /// OdbernyObjekt uses ordinals 1 through 41. New columns have been appended at the end, as
         /// Aglomeracie_Id at 41 shows, instead of being placed near related columns.
         /// </summary>
-        private static void SetOdbernyObjekt(Dictionary<ZenroVia.Previs.x_TV, Dictionary<string, Values>> dtData)
+        private static void SetOdbernyObjekt(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             Dictionary<string, Values> dt = new Dictionary<string, Values>();
             dt.Add("Aglomeracie_Id", new Values(true, typeof(int), SqlType.sqlint, null, 10, null, 41));
@@ -198,14 +198,14 @@ namespace ZenroVia
             dt.Add("ZasobOblasti_Id", new Values(true, typeof(int), SqlType.sqlint, null, 10, null, 37));
             dt.Add("ZemepisnaDlzka", new Values(true, typeof(decimal), SqlType.sqlnumeric, null, 16, null, 27));
             dt.Add("ZemepisnaSirka", new Values(true, typeof(decimal), SqlType.sqlnumeric, null, 16, null, 28));
-            dtData.Add(ZenroVia.Previs.x_TV.OdbernyObjekt, dt);
+            dtData.Add(Zenverix.x_TV.OdbernyObjekt, dt);
         }
 
         /// <summary>
         /// Link table between an object and a municipality. Both foreign keys are required, and
         /// nothing in this definition prevents the same pair from being stored twice.
         /// </summary>
-        private static void SetOdbernyObjektObce(Dictionary<ZenroVia.Previs.x_TV, Dictionary<string, Values>> dtData)
+        private static void SetOdbernyObjektObce(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             Dictionary<string, Values> dt = new Dictionary<string, Values>();
             dt.Add("Id", new Values(false, typeof(int), SqlType.sqlint, null, 10, null, 1));
@@ -213,13 +213,13 @@ namespace ZenroVia
             dt.Add("OdbernyObjekt_Id", new Values(false, typeof(int), SqlType.sqlint, null, 10, null, 2));
             dt.Add("Ok", new Values(false, typeof(bool), SqlType.sqlbit, null, null, true, 5));
             dt.Add("TimeStamp", new Values(false, typeof(object), SqlType.sqltimestamp, null, null, null, 4));
-            dtData.Add(ZenroVia.Previs.x_TV.OdbernyObjektObce, dt);
+            dtData.Add(Zenverix.x_TV.OdbernyObjektObce, dt);
         }
 
         /// <summary>
         /// Notes table for objects. Each note must have an owning object and a user.
         /// </summary>
-        private static void SetOdbernyObjektPoznamky(Dictionary<ZenroVia.Previs.x_TV, Dictionary<string, Values>> dtData)
+        private static void SetOdbernyObjektPoznamky(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             Dictionary<string, Values> dt = new Dictionary<string, Values>();
             // Unlike the other defaults, this one is the string "DateTime.Now" rather than a
@@ -237,14 +237,14 @@ namespace ZenroVia
             // ToTablet defaults to false, so notes are not sent on unless it is set.
             dt.Add("ToTablet", new Values(false, typeof(bool), SqlType.sqlbit, null, null, false, 10));
             dt.Add("UserSettings_Id", new Values(false, typeof(int), SqlType.sqlint, null, 10, null, 3));
-            dtData.Add(ZenroVia.Previs.x_TV.OdbernyObjektPoznamky, dt);
+            dtData.Add(Zenverix.x_TV.OdbernyObjektPoznamky, dt);
         }
 
         /// <summary>
         /// Link table between an object and a EVRAFEN program type. Both ids are required and TimeStamp
         /// is the last column, at ordinal 5.
         /// </summary>
-        private static void SetOdbernyObjektTypProgramu(Dictionary<ZenroVia.Previs.x_TV, Dictionary<string, Values>> dtData)
+        private static void SetOdbernyObjektTypProgramu(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             Dictionary<string, Values> dt = new Dictionary<string, Values>();
             dt.Add("EvrafenTypProgramu_Id", new Values(false, typeof(int), SqlType.sqlint, null, 10, null, 3));
@@ -252,7 +252,7 @@ namespace ZenroVia
             dt.Add("OdbernyObjekt_Id", new Values(false, typeof(int), SqlType.sqlint, null, 10, null, 2));
             dt.Add("Ok", new Values(false, typeof(bool), SqlType.sqlbit, null, null, true, 4));
             dt.Add("TimeStamp", new Values(false, typeof(object), SqlType.sqltimestamp, null, null, null, 5));
-            dtData.Add(ZenroVia.Previs.x_TV.OdbernyObjektTypProgramu, dt);
+            dtData.Add(Zenverix.x_TV.OdbernyObjektTypProgramu, dt);
         }
     }
 }

@@ -5,7 +5,7 @@ using System.Data.SqlClient;
 
 namespace ZenroVia
 {
-    using x_TV = Previs.x_TV;
+    using x_TV = Zenverix.x_TV;
 
     /// <summary>
     /// Defineny SQL databazovych tabuliek platnych v Previs databaze

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using i18n;
 using Zenverix;
 
 namespace ZenroVia

@@ -10,7 +10,7 @@ namespace ZenroVia
 	public partial class SqlDefinitions
 	{
 		/// <summary>
-		/// Registers the column layout of the OdpObjektCov table under Previs.x_TV.OdpObjektCov.
+		/// Registers the column layout of the OdpObjektCov table under Zenverix.x_TV.OdpObjektCov.
 		/// Each Values entry appears to hold, in order: nullability, CLR type, SQL type, character
 		/// length, numeric precision, default value and column ordinal. dtData.Add throws
 		/// ArgumentException if that key is already present, so this must run only once for a given

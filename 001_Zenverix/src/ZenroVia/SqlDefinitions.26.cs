@@ -8,7 +8,7 @@ namespace ZenroVia
 
 		/// <summary>
 		/// Registers the column schema of the OdpObjektCovArchiv table under
-		/// Previs.x_TV.OdpObjektCovArchiv in dtData. Each entry maps a column name to Values built
+		/// Zenverix.x_TV.OdpObjektCovArchiv in dtData. Each entry maps a column name to Values built
 		/// from nullability, CLR type, SQL type, length, precision, default, ordinal position and a
 		/// final flag that is false for every column here. Calling this twice on the same
 		/// dictionary throws, because Dictionary.Add rejects a key that is already present.

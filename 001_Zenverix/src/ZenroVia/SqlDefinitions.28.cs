@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Zenverix;
 using System.Data.SqlClient;
-using ZenroVia.sk;
 using System.Windows.Forms;
 
 namespace ZenroVia

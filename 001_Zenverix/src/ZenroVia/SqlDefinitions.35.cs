@@ -1,5 +1,3 @@
-using AdysTech.CredentialManager;
-using ExcelParser;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Zenverix;
@@ -9,8 +7,6 @@ using System.Data.SqlClient;
 using System.Drawing.Imaging;
 using System.Net.NetworkInformation;
 using System.Windows.Forms;
-using static Zenverix.MainMenu;
-using static Zenverix.PrevisDB;
 
 namespace ZenroVia
 {

@@ -127,7 +127,7 @@ namespace ZenroVia
             // This is the SQL timestamp (rowversion) column at the last position, 91. The server
             // sets its value, so it has no .NET value type and is typed object.
             _prevudajeu.Add("TimeStamp", new Values(false, typeof(object), SqlType.sqltimestamp, null, null, null, 91));
-            // The key must match the Previs.x_TV member that other code uses to look this table
+            // The key must match the Zenverix.x_TV member that other code uses to look this table
             // up.
             dtData.Add(Zenverix.x_TV.PrevudajEu, _prevudajeu);
         }

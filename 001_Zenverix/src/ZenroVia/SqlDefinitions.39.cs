@@ -1,4 +1,3 @@
-using Ini;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlTypes;
@@ -11,7 +10,7 @@ namespace ZenroVia
     {
         /// <summary>
         /// Fills in the column descriptions for the Protokoly table and registers them in dtData
-        /// under Previs.x_TV.Protokoly. Each Values entry follows the order given for the table:
+        /// under Zenverix.x_TV.Protokoly. Each Values entry follows the order given for the table:
         /// whether the column may be empty, its .NET type, its SQL type, length, precision, default
         /// value, column order and a final flag, which is false on every entry here. Column names
         /// are the keys of a default Dictionary, so lookups are case-sensitive and must match the

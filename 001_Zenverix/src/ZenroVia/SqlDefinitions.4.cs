@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Data.SqlTypes;
-using static Zenverix.enumHelper;
 using System.Xml.Serialization;
 using Zenverix;
-using static Zenverix.XSql;
 namespace ZenroVia
 {
     public partial class SqlDefinitions

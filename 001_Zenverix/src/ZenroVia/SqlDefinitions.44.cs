@@ -6,7 +6,7 @@ namespace ZenroVia {
     public partial class SqlDefinitions {
 
         /// <summary>
-        /// Each Set method registers one table under its Previs.x_TV key. Dictionary.Add throws if
+        /// Each Set method registers one table under its Zenverix.x_TV key. Dictionary.Add throws if
         /// the key already exists, so each method may run only once per dtData. Columns are added
         /// alphabetically. Their order in the table comes from the last constructor argument, not
         /// from the order they are added, so nothing should rely on Dictionary enumeration order.

@@ -5,7 +5,7 @@ namespace ZenroVia
     public partial class SqlDefinitions
     {
         /// <summary>
-        /// Registers the column layout of the TechuvTechnologieUV table under its Previs.x_TV key.
+        /// Registers the column layout of the TechuvTechnologieUV table under its Zenverix.x_TV key.
         /// Each Set method here builds its own column dictionary and adds it to dtData.
         /// Dictionary.Add throws ArgumentException if the key is already present, so each method
         /// must run only once per dtData, and every column name may appear only once within a

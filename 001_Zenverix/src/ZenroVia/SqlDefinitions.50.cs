@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Previsnet;
 using Zenverix;
 using System.Windows.Forms;
 using System.Data.Common;

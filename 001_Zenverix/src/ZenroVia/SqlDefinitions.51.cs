@@ -8,7 +8,7 @@ namespace ZenroVia
     {
         #region SetDefinitions
         /// <summary>
-        /// Registers the UserSkupiny columns under Previs.x_TV.UserSkupiny. Each Values argument
+        /// Registers the UserSkupiny columns under Zenverix.x_TV.UserSkupiny. Each Values argument
         /// list reads as nullability, CLR type, SQL type, length, precision, default and ordinal,
         /// followed by a final flag. Dictionary.Add throws on a duplicate key, so this method may
         /// run only once per dtData, and each column name may appear only once.

@@ -92,7 +92,7 @@ namespace ZenroVia
             dsValues.Add("ZOMnozstvoVody", new Values(true, typeof(System.Decimal), SqlType.sqlnumeric, null, 16, null, 20, false));
             dsValues.Add("ZOPocetObyvatelov", new Values(true, typeof(System.Int32), SqlType.sqlint, null, 10, null, 19, false));
             // Registers the map under the enum value of the view. Lookups elsewhere must use this
-            // same Previs.x_TV key.
+            // same Zenverix.x_TV key.
             dtData.Add(Zenverix.x_TV.VEvrafenProgramPoziadavky, dsValues);
         }
 

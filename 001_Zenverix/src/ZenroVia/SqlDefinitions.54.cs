@@ -10,7 +10,7 @@ namespace ZenroVia
                 
         /// <summary>
         /// Builds the column map for the VDocFolders view and registers it under
-        /// Previs.x_TV.VDocFolders. Dictionary.Add throws on a duplicate key, so each Set method
+        /// Zenverix.x_TV.VDocFolders. Dictionary.Add throws on a duplicate key, so each Set method
         /// can run only once per dtData instance.
         /// </summary>
         private static void SetVDocFolders(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Zenverix;
-using Visus.Cuw;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
 using Newtonsoft.Json.Linq;

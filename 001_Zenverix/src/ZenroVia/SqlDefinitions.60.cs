@@ -7,7 +7,7 @@ namespace ZenroVia
     {
         /// <summary>
         /// Builds the column map for the VFirma view and registers it in dtData under
-        /// Previs.x_TV.VFirma. The method must run only once per dtData, because the final Add
+        /// Zenverix.x_TV.VFirma. The method must run only once per dtData, because the final Add
         /// throws ArgumentException if that key is already present. Each Values entry gives, in
         /// order: whether the column may be null, the .NET type, the SQL type, the character
         /// length, the numeric precision, a further numeric field left null throughout, the

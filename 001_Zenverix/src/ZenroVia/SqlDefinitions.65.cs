@@ -9,7 +9,7 @@ namespace ZenroVia
     /// @details
     /// Obsahuje definície databázových tabuliek PrevisOracle a PrevisNavrh vrátane referencií mikroprevádzky v štruktúre
     /// @code{.cs}
-    /// Dictionary<Previs.x_TV, Dictionary<string, Values>>, kde;
+    /// Dictionary<Zenverix.x_TV, Dictionary<string, Values>>, kde;
     ///     string = názov stĺpca
     ///     Values = parametre popisujúce stĺpec.
     /// @endcode

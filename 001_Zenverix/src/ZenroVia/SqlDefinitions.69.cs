@@ -120,7 +120,7 @@ namespace ZenroVia
             // component of the DateTime is not stored.
             h.Add("ZmluvaDatum", new Values(true, typeof(DateTime), SqlDefinitions.SqlType.sqldate, null, null, null, 18, false));
             h.Add("ZmluvaPlatnost", new Values(true, typeof(DateTime), SqlDefinitions.SqlType.sqldate, null, null, null, 10, false));
-            // Registering under an existing Previs.x_TV key throws ArgumentException. The method
+            // Registering under an existing Zenverix.x_TV key throws ArgumentException. The method
             // must therefore run only once per dtData instance.
             dtData.Add(Zenverix.x_TV.VOdpObjektProducenti, h);
         }

@@ -8,7 +8,7 @@ namespace ZenroVia
         /// <summary>
         /// Set VProtokolyTypExp definition
         /// </summary>
-        static private void SetVProtokolyTypExp(Dictionary<Previs.x_TV, Dictionary<string, Values>> dtData)
+        static private void SetVProtokolyTypExp(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
 
       
@@ -27,13 +27,13 @@ namespace ZenroVia
 
             // Add throws if this view is already in dtData, so each Set method may run only once
             // against a given dictionary.
-            dtData.Add(Previs.x_TV.VProtokolyTypExp,z);
+            dtData.Add(Zenverix.x_TV.VProtokolyTypExp,z);
         }
         
         /// <summary>
         /// Set VProtokolyUkazovatele definition
         /// </summary>
-        static private void SetVProtokolyUkazovatele(Dictionary<Previs.x_TV, Dictionary<string, Values>> dtData)
+        static private void SetVProtokolyUkazovatele(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
 
       
@@ -52,13 +52,13 @@ namespace ZenroVia
                 z.Add("Ukazovatele_Id",new Values(false,typeof(int), SqlType.sqlint, null,10,null,2, false));
                             
 
-            dtData.Add(Previs.x_TV.VProtokolyUkazovatele,z);
+            dtData.Add(Zenverix.x_TV.VProtokolyUkazovatele,z);
         }
         
         /// <summary>
         /// Set VProtokolyUkazovatelePodlaPlanu definition
         /// </summary>
-        static private void SetVProtokolyUkazovatelePodlaPlanu(Dictionary<Previs.x_TV, Dictionary<string, Values>> dtData)
+        static private void SetVProtokolyUkazovatelePodlaPlanu(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
 
       
@@ -68,13 +68,13 @@ namespace ZenroVia
                 z.Add("Ukazovatele_Id",new Values(false,typeof(int), SqlType.sqlint, null,10,null,2, false));
                             
 
-            dtData.Add(Previs.x_TV.VProtokolyUkazovatelePodlaPlanu,z);
+            dtData.Add(Zenverix.x_TV.VProtokolyUkazovatelePodlaPlanu,z);
         }
         
         /// <summary>
         /// Set VSkupinyEmailov definition
         /// </summary>
-        static private void SetVSkupinyEmailov(Dictionary<Previs.x_TV, Dictionary<string, Values>> dtData)
+        static private void SetVSkupinyEmailov(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
 
       
@@ -96,13 +96,13 @@ namespace ZenroVia
                 z.Add("TimeStamp",new Values(false,typeof(object), SqlType.sqltimestamp, null,null,null,5,false));
                             
 
-            dtData.Add(Previs.x_TV.VSkupinyEmailov,z);
+            dtData.Add(Zenverix.x_TV.VSkupinyEmailov,z);
         }
         
         /// <summary>
         /// Set VSkupinyOMom definition
         /// </summary>
-        static private void SetVSkupinyOMom(Dictionary<Previs.x_TV, Dictionary<string, Values>> dtData)
+        static private void SetVSkupinyOMom(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
 
       
@@ -131,13 +131,13 @@ namespace ZenroVia
                 z.Add("Zdroje_Id",new Values(true,typeof(int), SqlType.sqlint, null,10,null,15, false));
                             
 
-            dtData.Add(Previs.x_TV.VSkupinyOMom,z);
+            dtData.Add(Zenverix.x_TV.VSkupinyOMom,z);
         }
         
         /// <summary>
         /// Set VSysFilterTable definition
         /// </summary>
-        static private void SetVSysFilterTable(Dictionary<Previs.x_TV, Dictionary<string, Values>> dtData)
+        static private void SetVSysFilterTable(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
 
       
@@ -161,13 +161,13 @@ namespace ZenroVia
                 z.Add("Top_SysFilter_Id",new Values(true,typeof(int), SqlType.sqlint, null,10,null,11, false));
                             
 
-            dtData.Add(Previs.x_TV.VSysFilterTable,z);
+            dtData.Add(Zenverix.x_TV.VSysFilterTable,z);
         }
         
         /// <summary>
         /// Set VSysPermissionDefined definition
         /// </summary>
-        static private void SetVSysPermissionDefined(Dictionary<Previs.x_TV, Dictionary<string, Values>> dtData)
+        static private void SetVSysPermissionDefined(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
 
       
@@ -183,13 +183,13 @@ namespace ZenroVia
                 z.Add("UserSettings_Id",new Values(true,typeof(int), SqlType.sqlint, null,10,null,3, false));
                             
 
-            dtData.Add(Previs.x_TV.VSysPermissionDefined,z);
+            dtData.Add(Zenverix.x_TV.VSysPermissionDefined,z);
         }
         
         /// <summary>
         /// Set VSysTableColumns definition
         /// </summary>
-        static private void SetVSysTableColumns(Dictionary<Previs.x_TV, Dictionary<string, Values>> dtData)
+        static private void SetVSysTableColumns(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
 
       
@@ -203,13 +203,13 @@ namespace ZenroVia
                 z.Add("TimeStamp",new Values(false,typeof(object), SqlType.sqltimestamp, null,null,null,4,false));
                             
 
-            dtData.Add(Previs.x_TV.VSysTableColumns,z);
+            dtData.Add(Zenverix.x_TV.VSysTableColumns,z);
         }
         
         /// <summary>
         /// Set VSysTestingLastTest definition
         /// </summary>
-        static private void SetVSysTestingLastTest(Dictionary<Previs.x_TV, Dictionary<string, Values>> dtData)
+        static private void SetVSysTestingLastTest(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
 
       
@@ -221,13 +221,13 @@ namespace ZenroVia
                 z.Add("SysTestingResults_Id",new Values(true,typeof(int), SqlType.sqlint, null,10,null,2, false));
                             
 
-            dtData.Add(Previs.x_TV.VSysTestingLastTest,z);
+            dtData.Add(Zenverix.x_TV.VSysTestingLastTest,z);
         }
         
         /// <summary>
         /// Set VTechuvMeradla definition
         /// </summary>
-        static private void SetVTechuvMeradla(Dictionary<Previs.x_TV, Dictionary<string, Values>> dtData)
+        static private void SetVTechuvMeradla(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
 
       
@@ -247,13 +247,13 @@ namespace ZenroVia
                 z.Add("TimeStamp",new Values(false,typeof(object), SqlType.sqltimestamp, null,null,null,4,false));
                             
 
-            dtData.Add(Previs.x_TV.VTechuvMeradla,z);
+            dtData.Add(Zenverix.x_TV.VTechuvMeradla,z);
         }
         
         /// <summary>
         /// Set VTypOdbernehoObjektuVakCudzi definition
         /// </summary>
-        static private void SetVTypOdbernehoObjektuVakCudzi(Dictionary<Previs.x_TV, Dictionary<string, Values>> dtData)
+        static private void SetVTypOdbernehoObjektuVakCudzi(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
 
       
@@ -272,13 +272,13 @@ namespace ZenroVia
                 z.Add("UseSuffix",new Values(false,typeof(bool), SqlType.sqlbit, null,null,null,11,false));
                             
 
-            dtData.Add(Previs.x_TV.VTypOdbernehoObjektuVakCudzi,z);
+            dtData.Add(Zenverix.x_TV.VTypOdbernehoObjektuVakCudzi,z);
         }
         
         /// <summary>
         /// Set VTypVzor definition
         /// </summary>
-        static private void SetVTypVzor(Dictionary<Previs.x_TV, Dictionary<string, Values>> dtData)
+        static private void SetVTypVzor(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
 
       
@@ -307,7 +307,7 @@ namespace ZenroVia
                 z.Add("ZbervakText",new Values(true,typeof(string), SqlType.sqlvarchar, 50,null,null,10,false));
                             
 
-            dtData.Add(Previs.x_TV.VTypVzor,z);
+            dtData.Add(Zenverix.x_TV.VTypVzor,z);
         }
         #endregion Previs tables
     }

@@ -8,7 +8,7 @@ namespace ZenroVia
     {
         /// <summary>
         /// Registers the column layout of the VUserSettings view in dtData, under the key
-        /// Previs.x_TV.VUserSettings. Each entry maps a column name to a Values record. From the
+        /// Zenverix.x_TV.VUserSettings. Each entry maps a column name to a Values record. From the
         /// shown arguments, that record holds nullability, .NET type, SQL type, length, precision,
         /// a default string, the column's ordinal and a trailing flag. dtData must not already hold
         /// VUserSettings: Dictionary.Add throws ArgumentException on a duplicate key, so this runs

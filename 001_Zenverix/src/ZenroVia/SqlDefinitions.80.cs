@@ -6,7 +6,7 @@ namespace ZenroVia
     public partial class SqlDefinitions
     {
         /// <summary>
-        /// Registers the column map of the yearly view under Previs.x_TV.VVerstok. Each entry gives
+        /// Registers the column map of the yearly view under Zenverix.x_TV.VVerstok. Each entry gives
         /// nullability, CLR type, SQL type, length or precision, and the column's position.
         /// Dictionary.Add throws if this view is already in dtData, so this method must run only
         /// once per dtData.
@@ -87,7 +87,7 @@ namespace ZenroVia
         }
 
         /// <summary>
-        /// Registers the quarterly view under Previs.x_TV.VVerstokKvar. It shares the key columns
+        /// Registers the quarterly view under Zenverix.x_TV.VVerstokKvar. It shares the key columns
         /// Id, Prevadzkovatelia_Id, Prevadzky_Id and Rok with the yearly view at the same positions
         /// 1 to 5. Adding this view twice throws.
         /// </summary>

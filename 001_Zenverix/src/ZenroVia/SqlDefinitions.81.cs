@@ -12,7 +12,7 @@ public partial class SqlDefinitions
     {
 
         /// <summary>
-        /// Registers the column layout of the yearly report table under Previs.x_TV.VVervod in the
+        /// Registers the column layout of the yearly report table under Zenverix.x_TV.VVervod in the
         /// shared map. The map is keyed by table, so calling this twice on the same map throws from
         /// Dictionary.Add.
         /// </summary>
@@ -90,7 +90,7 @@ public partial class SqlDefinitions
         }
 
         /// <summary>
-        /// Registers the yearly per-municipality table under Previs.x_TV.VVervod1. It repeats
+        /// Registers the yearly per-municipality table under Zenverix.x_TV.VVervod1. It repeats
         /// several columns from VVervod, such as Kod, Nazov, NazPrev and Rok, with the same types
         /// and sizes but its own values in the seventh argument.
         /// </summary>
@@ -146,7 +146,7 @@ public partial class SqlDefinitions
         }
 
         /// <summary>
-        /// Registers the quarterly report table under Previs.x_TV.VVervodKvar. It adds Kvartal to
+        /// Registers the quarterly report table under Zenverix.x_TV.VVervodKvar. It adds Kvartal to
         /// the Rok key columns shared with VVervod, and its nf_ quantities are numeric with 13 in
         /// the fifth argument rather than 14.
         /// </summary>

@@ -7,7 +7,7 @@ namespace ZenroVia
 public partial class SqlDefinitions
     {
         /// <summary>
-        /// Registers the column layout of the Zdroje table under Previs.x_TV.Zdroje. Each Values
+        /// Registers the column layout of the Zdroje table under Zenverix.x_TV.Zdroje. Each Values
         /// entry gives, in order: whether the column allows nulls, the CLR type, the SQL type, the
         /// length, the precision, the default value and the column position, followed by a flag
         /// that is false for every column here. Dictionary.Add throws on a repeated key, so call

@@ -12,7 +12,7 @@ namespace ZenroVia
 
 
 		/// <summary>
-		/// Registers the column catalogue for the VOdpObjektUpravne view under its Previs.x_TV key.
+		/// Registers the column catalogue for the VOdpObjektUpravne view under its Zenverix.x_TV key.
 		/// Dictionary.Add throws on a duplicate, so this must run only once per dtData, and each
 		/// column name may appear only once below.
 		/// </summary>

@@ -4,7 +4,7 @@ namespace ZenroVia
 	{
 		/// <summary>
 		/// Registers the column layout of table version OdpObjektUpravneV605 in dtData under the
-		/// key Previs.x_TV.OdpObjektUpravneV605. The method must run at most once per dtData,
+		/// key Zenverix.x_TV.OdpObjektUpravneV605. The method must run at most once per dtData,
 		/// because the final Add throws ArgumentException if that key is already present, and in
 		/// that case the built set is discarded.
 		/// </summary>

@@ -13,7 +13,7 @@ namespace ZenroVia {
 
         /// <summary>
         /// Registers the column metadata for the plant sampling-protocol view under
-        /// Previs.x_TV.VProtokolyPrevadzky. Each Values entry gives, in order: whether the column
+        /// Zenverix.x_TV.VProtokolyPrevadzky. Each Values entry gives, in order: whether the column
         /// may be null, the .NET type, the SQL type, the character length for varchar columns, the
         /// precision for numeric and int columns, and finally the column's ordinal in the view. The
         /// sixth argument is null for every column here. Dictionary.Add throws ArgumentException on

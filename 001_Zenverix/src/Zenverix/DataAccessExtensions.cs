@@ -1,6 +1,5 @@
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using ZenroVia.Enums;
-using ZenroVia.Linq;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

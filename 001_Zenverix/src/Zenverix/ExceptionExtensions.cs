@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ZenroVia.Lib;
-using ZenroVia.Lib.DataADO;
+using static ZenroVia.Lib.DataADO;
 using System.Linq;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 

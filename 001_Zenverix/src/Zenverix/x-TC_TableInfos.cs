@@ -1,5 +1,4 @@
 using System;
-using CORE.DatabaseORM_NET;
 
 namespace Zenverix {
   namespace rennoDor {

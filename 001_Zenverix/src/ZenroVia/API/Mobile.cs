@@ -3,7 +3,6 @@ namespace ZenroVia.API
 	using System.Collections.Generic;
 	using System.Linq;
 
-	using Lib.LibData;
 	using Zenverix;
 
 	public class MobileVersion

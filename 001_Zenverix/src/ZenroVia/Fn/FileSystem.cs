@@ -16,7 +16,6 @@ using Microsoft.Win32;
 using System.Collections.Generic;
 using System.Linq;
 
-using ZenroVia.Win;
 
 namespace ZenroVia.Fn
 {

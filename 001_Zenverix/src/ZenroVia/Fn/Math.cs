@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using ZenroVia.MelbeliaLib;
 
 namespace ZenroVia.Fn
 {

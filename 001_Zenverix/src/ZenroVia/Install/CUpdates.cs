@@ -2,15 +2,12 @@ using Zenverix;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using ZenroVia.WinApp.App;
+using static ZenroVia.WinApp.App;
 using ZenroVia.Lib;
 using ZenroVia.Enums;
 using System.Data;
-using ZenroVia.Lib.BL;
-using ZenroviaDef;
 using System.Windows.Forms;
 using System.Text;
-using ZenroVia.Fn.BL;
 using ZenroVia.WinApp;
 
 namespace ZenroVia.Install

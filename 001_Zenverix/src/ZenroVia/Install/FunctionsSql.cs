@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ZenroVia.Lib.LibData;
+using static ZenroVia.Lib.LibData;
 
 namespace ZenroVia.Install
 {

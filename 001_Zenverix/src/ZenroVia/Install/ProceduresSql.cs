@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using ZenroVia.Lib.LibData;
+using static ZenroVia.Lib.LibData;
 
 namespace ZenroVia.Install
 {

@@ -1,13 +1,10 @@
 using Zenverix;
-using Previs.ZoznamNS;
 using ZenroVia.Install;
-using ZenroVia.Tests;
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
-using static Zenverix.Odin;
 
 namespace ZenroVia.Install
 {

@@ -7,10 +7,9 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
 using Zenverix;
-using Zenverix.Debug;
+using static Zenverix.Debug;
 using ZenroVia.Fn;
 using ZenroVia.WinApp;
-using ZenroVia.SingleNav;
 
 namespace ZenroVia.Lib
 {

@@ -1,10 +1,8 @@
 using Zenverix.Enums;
-using PrevisLib;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Diagnostics;
 using System.Linq;
-using Ukazovatele = Previs.UkazovateleConstAndFunctions;
 
 namespace Zenverix.DataAccess
 {

@@ -2,7 +2,6 @@ using Zenverix.Enums;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Ukazovatele = Previs.UkazovateleConstAndFunctions;
 
 namespace Zenverix.DataAccess
 {

@@ -1,6 +1,3 @@
-using EndPointLib;
-using System.Data.Entity;
-using Ipl.Isms.Common;
 #if DBSQLite
 using SQLite;
 #endif

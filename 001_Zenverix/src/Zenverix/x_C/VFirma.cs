@@ -1,6 +1,5 @@
 namespace Zenverix.x_C
 {
-using _C;
 using System.Windows.Forms;
 using System.DirectoryServices.AccountManagement;
 using System.Net.Mail;

@@ -1,15 +1,4 @@
 using System.Windows.Forms;
-using DevExpress.XtraGrid.Views.Grid;
-using VysledkyStatic;
-using GlobalEnums.NsVFunkcie;
-using GlobalEnums;
-using GlobalEnums.Drievka;
-using GlobalEnums.KvalitaProduktov;
-using GlobalEnums.Pc;
-using GlobalEnums.Ruvz;
-using GlobalEnums.Sp;
-using GlobalEnums.Vodc;
-using GlobalEnums.Cov;
 
 namespace Zenverix.x_C
 {
