@@ -15,65 +15,65 @@ namespace ZenroVia
             //------------------------    Werte OdpObjektCov hinzufügen   -------------------
             Dictionary<string, Values>   colDef= new Dictionary<string, Values>();
 
-            // Insertion order here differs from reihenfolge; the reihenfolge values 1 to 5 give
+            // Insertion order here differs from ordinalPosition; the ordinalPosition values 1 to 5 give
             // the column positions Id, OdpObjektCov_Id, Datum, TimeStamp, Ok.
             colDef.Add("Datum", new Values(
-                pkAny: false,
+                nullable: false,
                 type: typeof(DateTime),
-                sqltype: SqlType.sqldatetime,
-                length: null,
-                precision: null,
-                defaultwert: null,
-                reihenfolge: 3,
-                nullable: false
+                sqlDataType: SqlType.sqldatetime,
+                characterMaximumLength: null,
+                numericPrecision: null,
+                defaultValue: null,
+                ordinalPosition: 3,
+                sourceColumnInOdbernyObjekt: false
                 ));
 
             colDef.Add("Id", new Values(
-                pkAny: false,
+                nullable: false,
                 type: typeof(Int32),
-                sqltype: SqlType.sqlint,
-                length: null,
-                precision: 10,
-                defaultwert: null,
-                reihenfolge: 1,
-                nullable: false
+                sqlDataType: SqlType.sqlint,
+                characterMaximumLength: null,
+                numericPrecision: 10,
+                defaultValue: null,
+                ordinalPosition: 1,
+                sourceColumnInOdbernyObjekt: false
                 ));
 
             colDef.Add("OdpObjektCov_Id", new Values(
-                pkAny: false,
+                nullable: false,
                 type: typeof(Int32),
-                sqltype: SqlType.sqlint,
-                length: null,
-                precision: 10,
-                defaultwert: null,
-                reihenfolge: 2,
-                nullable: false
+                sqlDataType: SqlType.sqlint,
+                characterMaximumLength: null,
+                numericPrecision: 10,
+                defaultValue: null,
+                ordinalPosition: 2,
+                sourceColumnInOdbernyObjekt: false
                 ));
 
             // Ok is the only column with a default, true, so inserts that leave it out still
             // satisfy nullable: false.
             colDef.Add("Ok", new Values(
-                pkAny: false,
+                nullable: false,
                 type: typeof(bool),
-                sqltype: SqlType.sqlbit,
-                length: null,
-                precision: null,
-                defaultwert: true,
-                reihenfolge: 5,
-                nullable: false
+                sqlDataType: SqlType.sqlbit,
+                characterMaximumLength: null,
+                numericPrecision: null,
+                defaultValue: true,
+                ordinalPosition: 5,
+                sourceColumnInOdbernyObjekt: false
                 ));
 
             // The CLR type is Object because the timestamp value is only a row version, not a
             // date.
             colDef.Add("TimeStamp", new Values(
-               pkAny: false,
+               nullable: false,
                type: typeof(Object),
-               sqltype: SqlType.sqltimestamp,
-               length: null,
-               precision: null,
-               defaultwert: null,
-               reihenfolge: 4,
-               nullable: false
+               sqlDataType: SqlType.sqltimestamp,
+               characterMaximumLength: null,
+               numericPrecision: null,
+               defaultValue: null,
+               ordinalPosition: 4,
+               sourceColumnInOdbernyObjekt: false
                ));
 
             // dtData.Add throws ArgumentException if the table key is already present, so this

@@ -14,110 +14,110 @@ namespace ZenroVia
         private static void SetTechuvTechnologieUV(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            // Id is a non-nullable int with c: 10 and is always shown first. Every table in this
+            // Id is a non-nullable int with numericPrecision: 10 and is always shown first. Every table in this
             // file follows that pattern.
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
-            newTable.Add("Nazov", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 100, ControlOrder: 2, DefaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
+            newTable.Add("Nazov", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 100, ordinalPosition: 2, defaultValue: null));
             // Ok defaults to true, so a new row is marked as Ok unless the value is set
             // explicitly.
-            newTable.Add("Ok", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 4, DefaultValue: true));
-            // Columns are added in alphabetical order of name, while ControlOrder sets the display
+            newTable.Add("Ok", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 4, defaultValue: true));
+            // Columns are added in alphabetical order of name, while ordinalPosition sets the display
             // order. Here TimeStamp is shown third and Ok fourth, even though Ok is added first.
-            // When adding a column, give it a ControlOrder that no other column in the same table
+            // When adding a column, give it a ordinalPosition that no other column in the same table
             // uses.
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 3, DefaultValue: null));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 3, defaultValue: null));
             dtData.Add(Zenverix.x_TV.TechuvTechnologieUV, newTable);
         }
         private static void SetTemplateHodnotenia(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
-            newTable.Add("nadpis", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 50, ControlOrder: 2, DefaultValue: null));
-            newTable.Add("Ok", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 4, DefaultValue: true));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
+            newTable.Add("nadpis", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 50, ordinalPosition: 2, defaultValue: null));
+            newTable.Add("Ok", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 4, defaultValue: true));
             // text is passed a length of -1 instead of a positive size like the other varchar
             // columns. It is nullable, so a template heading can exist without any body text.
-            newTable.Add("text", new Values(fNull: true, typeof(string), SqlType.sqlvarchar, -1, ControlOrder: 3, DefaultValue: null));
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 5, DefaultValue: null));
+            newTable.Add("text", new Values(nullable: true, typeof(string), SqlType.sqlvarchar, -1, ordinalPosition: 3, defaultValue: null));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 5, defaultValue: null));
             dtData.Add(Zenverix.x_TV.TemplateHodnotenia, newTable);
         }
         private static void SetTips(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
             // In Tips, Ok and TimeStamp are nullable, while in most of the other tables these two
             // columns are non-nullable. Comparing the tables by their column definitions will show
             // this difference.
-            newTable.Add("Ok", new Values(fNull: true, typeof(bool), SqlType.sqlbit, ControlOrder: 3, DefaultValue: true));
-            newTable.Add("TimeStamp", new Values(fNull: true, typeof(object), SqlType.sqltimestamp, ControlOrder: 4, DefaultValue: null));
+            newTable.Add("Ok", new Values(nullable: true, typeof(bool), SqlType.sqlbit, ordinalPosition: 3, defaultValue: true));
+            newTable.Add("TimeStamp", new Values(nullable: true, typeof(object), SqlType.sqltimestamp, ordinalPosition: 4, defaultValue: null));
             // Tip is required and can hold up to 1000 characters. It is shown directly after Id.
-            newTable.Add("Tip", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 1000, ControlOrder: 2, DefaultValue: null));
+            newTable.Add("Tip", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 1000, ordinalPosition: 2, defaultValue: null));
             dtData.Add(Zenverix.x_TV.Tips, newTable);
         }
         private static void SetTypExp(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
-            newTable.Add("menoxmlsuboru", new Values(fNull: true, typeof(string), SqlType.sqlvarchar, 30, ControlOrder: 4, DefaultValue: null));
-            newTable.Add("nazov", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 50, ControlOrder: 3, DefaultValue: null));
-            newTable.Add("Ok", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 5, DefaultValue: true));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
+            newTable.Add("menoxmlsuboru", new Values(nullable: true, typeof(string), SqlType.sqlvarchar, 30, ordinalPosition: 4, defaultValue: null));
+            newTable.Add("nazov", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 50, ordinalPosition: 3, defaultValue: null));
+            newTable.Add("Ok", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 5, defaultValue: true));
             // skratka is non-nullable and limited to 4 characters, which makes it the shortest
             // required text column in this table.
-            newTable.Add("skratka", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 4, ControlOrder: 2, DefaultValue: null));
+            newTable.Add("skratka", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 4, ordinalPosition: 2, defaultValue: null));
             // Techuv is shown last, at 7, after TimeStamp at 6. It defaults to false, so rows
             // created without it are not marked.
-            newTable.Add("Techuv", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 7, DefaultValue: false));
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 6, DefaultValue: null));
+            newTable.Add("Techuv", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 7, defaultValue: false));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 6, defaultValue: null));
             dtData.Add(Zenverix.x_TV.TypExp, newTable);
         }
         private static void SetTypMajetku(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
-            newTable.Add("Nazov", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 10, ControlOrder: 2, DefaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
+            newTable.Add("Nazov", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 10, ordinalPosition: 2, defaultValue: null));
             // As in Tips, Ok and TimeStamp are nullable in TypMajetku. Nazov here allows only 10
             // characters, while most other Nazov columns allow 40 to 100.
-            newTable.Add("Ok", new Values(fNull: true, typeof(bool), SqlType.sqlbit, ControlOrder: 3, DefaultValue: true));
-            newTable.Add("TimeStamp", new Values(fNull: true, typeof(object), SqlType.sqltimestamp, ControlOrder: 4, DefaultValue: null));
+            newTable.Add("Ok", new Values(nullable: true, typeof(bool), SqlType.sqlbit, ordinalPosition: 3, defaultValue: true));
+            newTable.Add("TimeStamp", new Values(nullable: true, typeof(object), SqlType.sqltimestamp, ordinalPosition: 4, defaultValue: null));
             dtData.Add(Zenverix.x_TV.TypMajetku, newTable);
         }
         private static void SetTypOdbernehoObjektu(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
-            newTable.Add("Nazov", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 50, ControlOrder: 2, DefaultValue: null));
-            newTable.Add("Normy_Id", new Values(fNull: true, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 8, DefaultValue: null));
-            newTable.Add("Ok", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 6, DefaultValue: true));
-            newTable.Add("PitnaVoda", new Values(fNull: true, typeof(bool), SqlType.sqlbit, ControlOrder: 4, DefaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
+            newTable.Add("Nazov", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 50, ordinalPosition: 2, defaultValue: null));
+            newTable.Add("Normy_Id", new Values(nullable: true, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 8, defaultValue: null));
+            newTable.Add("Ok", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 6, defaultValue: true));
+            newTable.Add("PitnaVoda", new Values(nullable: true, typeof(bool), SqlType.sqlbit, ordinalPosition: 4, defaultValue: null));
             // PrevisTable and SourceTable are non-nullable and default to "a". A column added with
             // a default can be filled in for rows that already exist, so keep a default here if
             // the column stays non-nullable.
-            newTable.Add("PrevisTable", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 50, ControlOrder: 10, DefaultValue: "a"));
-            newTable.Add("Skladba", new Values(fNull: true, typeof(bool), SqlType.sqlbit, ControlOrder: 5, DefaultValue: null));
-            newTable.Add("Skratka", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 20, ControlOrder: 3, DefaultValue: null));
-            newTable.Add("SourceTable", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 50, ControlOrder: 11, DefaultValue: "a"));
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 7, DefaultValue: null));
+            newTable.Add("PrevisTable", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 50, ordinalPosition: 10, defaultValue: "a"));
+            newTable.Add("Skladba", new Values(nullable: true, typeof(bool), SqlType.sqlbit, ordinalPosition: 5, defaultValue: null));
+            newTable.Add("Skratka", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 20, ordinalPosition: 3, defaultValue: null));
+            newTable.Add("SourceTable", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 50, ordinalPosition: 11, defaultValue: "a"));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 7, defaultValue: null));
             // This column holds the Id of a TypOdbernehoObjektuTable row and is required, so every
-            // TypOdbernehoObjektu row has to point at one. Its ControlOrder of 9 places it after
+            // TypOdbernehoObjektu row has to point at one. Its ordinalPosition of 9 places it after
             // Normy_Id (8) and before PrevisTable (10).
-            newTable.Add("TypOdbernehoObjektuTable_Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 9, DefaultValue: null));
+            newTable.Add("TypOdbernehoObjektuTable_Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 9, defaultValue: null));
             dtData.Add(Zenverix.x_TV.TypOdbernehoObjektu, newTable);
         }
         /// <summary>
         /// This table shares the Nazov, Normy_Id, Ok, PitnaVoda, Skladba and TimeStamp columns with
-        /// TypOdbernehoObjektu, and they use the same ControlOrder values. If one of these shared
+        /// TypOdbernehoObjektu, and they use the same ordinalPosition values. If one of these shared
         /// columns changes, check the same column in both tables.
         /// </summary>
         private static void SetTypOdbernehoObjektuTable(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
-            newTable.Add("Nazov", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 50, ControlOrder: 2, DefaultValue: null));
-            newTable.Add("Normy_Id", new Values(fNull: true, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 8, DefaultValue: null));
-            newTable.Add("Ok", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 6, DefaultValue: true));
-            newTable.Add("PitnaVoda", new Values(fNull: true, typeof(bool), SqlType.sqlbit, ControlOrder: 4, DefaultValue: null));
-            newTable.Add("Skladba", new Values(fNull: true, typeof(bool), SqlType.sqlbit, ControlOrder: 5, DefaultValue: null));
-            newTable.Add("Tabulka", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 100, ControlOrder: 3, DefaultValue: null));
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 7, DefaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
+            newTable.Add("Nazov", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 50, ordinalPosition: 2, defaultValue: null));
+            newTable.Add("Normy_Id", new Values(nullable: true, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 8, defaultValue: null));
+            newTable.Add("Ok", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 6, defaultValue: true));
+            newTable.Add("PitnaVoda", new Values(nullable: true, typeof(bool), SqlType.sqlbit, ordinalPosition: 4, defaultValue: null));
+            newTable.Add("Skladba", new Values(nullable: true, typeof(bool), SqlType.sqlbit, ordinalPosition: 5, defaultValue: null));
+            newTable.Add("Tabulka", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 100, ordinalPosition: 3, defaultValue: null));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 7, defaultValue: null));
             dtData.Add(Zenverix.x_TV.TypOdbernehoObjektuTable, newTable);
         }
         private static void SetTypOdbernehoObjektuVakCudzi(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
@@ -125,132 +125,132 @@ namespace ZenroVia
             var newTable = new Dictionary<string, Values>();
             // Cudzi is nullable and has no default, so it can hold true, false or nothing.
             // UseSuffix is non-nullable and defaults to false.
-            newTable.Add("Cudzi", new Values(fNull: true, typeof(bool), SqlType.sqlbit, ControlOrder: 3, DefaultValue: null));
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
-            newTable.Add("Ok", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 4, DefaultValue: true));
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 5, DefaultValue: null));
+            newTable.Add("Cudzi", new Values(nullable: true, typeof(bool), SqlType.sqlbit, ordinalPosition: 3, defaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
+            newTable.Add("Ok", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 4, defaultValue: true));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 5, defaultValue: null));
             // This column holds the Id of a TypOdbernehoObjektu row and is shown second, right
             // after Id.
-            newTable.Add("TypOdbernehoObjektu_Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 2, DefaultValue: null));
-            newTable.Add("UseSuffix", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 6, DefaultValue: false));
+            newTable.Add("TypOdbernehoObjektu_Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 2, defaultValue: null));
+            newTable.Add("UseSuffix", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 6, defaultValue: false));
             dtData.Add(Zenverix.x_TV.TypOdbernehoObjektuVakCudzi, newTable);
         }
         private static void SetTypOdbMiesta(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
             // kodTried is the only numeric column among these tables. It maps to decimal, and its
-            // size is given as c: 2 rather than a length.
-            newTable.Add("kodTried", new Values(fNull: false, typeof(decimal), SqlType.sqlnumeric, c: 2, ControlOrder: 4, DefaultValue: null));
-            newTable.Add("Nazov", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 25, ControlOrder: 2, DefaultValue: null));
-            newTable.Add("Ok", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 7, DefaultValue: true));
-            newTable.Add("PocZdrojov", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 5, DefaultValue: null));
-            newTable.Add("PvPz", new Values(fNull: true, typeof(bool), SqlType.sqlbit, ControlOrder: 3, DefaultValue: null));
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 6, DefaultValue: null));
+            // size is given as numericPrecision: 2 rather than a length.
+            newTable.Add("kodTried", new Values(nullable: false, typeof(decimal), SqlType.sqlnumeric, numericPrecision: 2, ordinalPosition: 4, defaultValue: null));
+            newTable.Add("Nazov", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 25, ordinalPosition: 2, defaultValue: null));
+            newTable.Add("Ok", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 7, defaultValue: true));
+            newTable.Add("PocZdrojov", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 5, defaultValue: null));
+            newTable.Add("PvPz", new Values(nullable: true, typeof(bool), SqlType.sqlbit, ordinalPosition: 3, defaultValue: null));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 6, defaultValue: null));
             dtData.Add(Zenverix.x_TV.TypOdbMiesta, newTable);
         }
         private static void SetTypPolozky(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
-            newTable.Add("Ok", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 4, DefaultValue: true));
-            newTable.Add("Text", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 60, ControlOrder: 2, DefaultValue: null));
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 3, DefaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
+            newTable.Add("Ok", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 4, defaultValue: true));
+            newTable.Add("Text", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 60, ordinalPosition: 2, defaultValue: null));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 3, defaultValue: null));
             dtData.Add(Zenverix.x_TV.TypPolozky, newTable);
         }
         private static void SetTypProtokolu(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
-            newTable.Add("Nazov", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 40, ControlOrder: 2, DefaultValue: null));
-            newTable.Add("Ok", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 5, DefaultValue: true));
-            newTable.Add("Skratka", new Values(fNull: true, typeof(string), SqlType.sqlvarchar, 8, ControlOrder: 3, DefaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
+            newTable.Add("Nazov", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 40, ordinalPosition: 2, defaultValue: null));
+            newTable.Add("Ok", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 5, defaultValue: true));
+            newTable.Add("Skratka", new Values(nullable: true, typeof(string), SqlType.sqlvarchar, 8, ordinalPosition: 3, defaultValue: null));
             // Skupiny_Id is nullable, so a protocol type does not have to belong to a group.
-            newTable.Add("Skupiny_Id", new Values(fNull: true, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 4, DefaultValue: null));
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 6, DefaultValue: null));
+            newTable.Add("Skupiny_Id", new Values(nullable: true, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 4, defaultValue: null));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 6, defaultValue: null));
             dtData.Add(Zenverix.x_TV.TypProtokolu, newTable);
         }
         private static void SetTypSumarnehoUkazovatela605(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
-            newTable.Add("Nazov", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 40, ControlOrder: 2, DefaultValue: null));
-            newTable.Add("Ok", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 3, DefaultValue: true));
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 4, DefaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
+            newTable.Add("Nazov", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 40, ordinalPosition: 2, defaultValue: null));
+            newTable.Add("Ok", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 3, defaultValue: true));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 4, defaultValue: null));
             dtData.Add(Zenverix.x_TV.TypSumarnehoUkazovatela605, newTable);
         }
         private static void SetTypUkazovatela(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
-            newTable.Add("Nazov", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 40, ControlOrder: 2, DefaultValue: null));
-            newTable.Add("Ok", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 3, DefaultValue: true));
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 4, DefaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
+            newTable.Add("Nazov", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 40, ordinalPosition: 2, defaultValue: null));
+            newTable.Add("Ok", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 3, defaultValue: true));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 4, defaultValue: null));
             dtData.Add(Zenverix.x_TV.TypUkazovatela, newTable);
         }
         private static void SetTypVodojemu(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
-            newTable.Add("Nazov", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 100, ControlOrder: 2, DefaultValue: null));
-            newTable.Add("Ok", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 4, DefaultValue: true));
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 3, DefaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
+            newTable.Add("Nazov", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 100, ordinalPosition: 2, defaultValue: null));
+            newTable.Add("Ok", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 4, defaultValue: true));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 3, defaultValue: null));
             dtData.Add(Zenverix.x_TV.TypVodojemu, newTable);
         }
         private static void SetTypVzor(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
             // The columns are added alphabetically, so BodZliev is added before Id. The display
-            // order comes only from ControlOrder: Id 1, TypVzorShmu_Id 2, TextTypVzor 3 and
+            // order comes only from ordinalPosition: Id 1, TypVzorShmu_Id 2, TextTypVzor 3 and
             // BodZliev 4.
-            newTable.Add("BodZliev", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 4, DefaultValue: null));
+            newTable.Add("BodZliev", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 4, defaultValue: null));
             // DatOdberuAddHours and DatPrijmuAddDays are nullable ints and come last in display
             // order, at 12 and 13. A null value leaves the column empty rather than storing zero.
-            newTable.Add("DatOdberuAddHours", new Values(fNull: true, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 12, DefaultValue: null));
-            newTable.Add("DatPrijmuAddDays", new Values(fNull: true, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 13, DefaultValue: null));
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
+            newTable.Add("DatOdberuAddHours", new Values(nullable: true, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 12, defaultValue: null));
+            newTable.Add("DatPrijmuAddDays", new Values(nullable: true, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 13, defaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
             // KodOld allows a single character, so any longer value cannot be stored in it.
-            newTable.Add("KodOld", new Values(fNull: true, typeof(string), SqlType.sqlvarchar, 1, ControlOrder: 8, DefaultValue: null));
-            newTable.Add("Ok", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 7, DefaultValue: true));
-            newTable.Add("PriznakPv", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 9, DefaultValue: false));
-            newTable.Add("SkrTypVzor", new Values(fNull: true, typeof(string), SqlType.sqlvarchar, 9, ControlOrder: 5, DefaultValue: null));
-            newTable.Add("TextTypVzor", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 50, ControlOrder: 3, DefaultValue: null));
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 6, DefaultValue: null));
+            newTable.Add("KodOld", new Values(nullable: true, typeof(string), SqlType.sqlvarchar, 1, ordinalPosition: 8, defaultValue: null));
+            newTable.Add("Ok", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 7, defaultValue: true));
+            newTable.Add("PriznakPv", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 9, defaultValue: false));
+            newTable.Add("SkrTypVzor", new Values(nullable: true, typeof(string), SqlType.sqlvarchar, 9, ordinalPosition: 5, defaultValue: null));
+            newTable.Add("TextTypVzor", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 50, ordinalPosition: 3, defaultValue: null));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 6, defaultValue: null));
             // This column holds the Id of a TypVzorShmu row and is required, and it is shown
             // directly after Id.
-            newTable.Add("TypVzorShmu_Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 2, DefaultValue: null));
-            newTable.Add("ZbervakKod", new Values(fNull: true, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 11, DefaultValue: null));
-            newTable.Add("ZbervakText", new Values(fNull: true, typeof(string), SqlType.sqlvarchar, 50, ControlOrder: 10, DefaultValue: null));
+            newTable.Add("TypVzorShmu_Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 2, defaultValue: null));
+            newTable.Add("ZbervakKod", new Values(nullable: true, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 11, defaultValue: null));
+            newTable.Add("ZbervakText", new Values(nullable: true, typeof(string), SqlType.sqlvarchar, 50, ordinalPosition: 10, defaultValue: null));
             dtData.Add(Zenverix.x_TV.TypVzor, newTable);
         }
         private static void SetTypVzorShmu(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
-            newTable.Add("Kod", new Values(fNull: true, typeof(string), SqlType.sqlvarchar, 2, ControlOrder: 5, DefaultValue: null));
-            newTable.Add("Ok", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 4, DefaultValue: true));
-            newTable.Add("Skratka", new Values(fNull: true, typeof(string), SqlType.sqlvarchar, 8, ControlOrder: 6, DefaultValue: null));
-            newTable.Add("Text", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 70, ControlOrder: 2, DefaultValue: null));
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 3, DefaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
+            newTable.Add("Kod", new Values(nullable: true, typeof(string), SqlType.sqlvarchar, 2, ordinalPosition: 5, defaultValue: null));
+            newTable.Add("Ok", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 4, defaultValue: true));
+            newTable.Add("Skratka", new Values(nullable: true, typeof(string), SqlType.sqlvarchar, 8, ordinalPosition: 6, defaultValue: null));
+            newTable.Add("Text", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 70, ordinalPosition: 2, defaultValue: null));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 3, defaultValue: null));
             dtData.Add(Zenverix.x_TV.TypVzorShmu, newTable);
         }
         private static void SetUcelVyuzitia(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
             // Nazov is nullable here, unlike in the other tables, and allows up to 300 characters.
-            newTable.Add("Nazov", new Values(fNull: true, typeof(string), SqlType.sqlvarchar, 300, ControlOrder: 2, DefaultValue: null));
-            newTable.Add("Ok", new Values(fNull: true, typeof(bool), SqlType.sqlbit, ControlOrder: 3, DefaultValue: true));
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 4, DefaultValue: null));
+            newTable.Add("Nazov", new Values(nullable: true, typeof(string), SqlType.sqlvarchar, 300, ordinalPosition: 2, defaultValue: null));
+            newTable.Add("Ok", new Values(nullable: true, typeof(bool), SqlType.sqlbit, ordinalPosition: 3, defaultValue: true));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 4, defaultValue: null));
             dtData.Add(Zenverix.x_TV.UcelVyuzitia, newTable);
         }
         private static void SetUhrad(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
             var newTable = new Dictionary<string, Values>();
-            newTable.Add("Id", new Values(fNull: false, typeof(int), SqlType.sqlint, c: 10, ControlOrder: 1, DefaultValue: null));
-            newTable.Add("Ok", new Values(fNull: false, typeof(bool), SqlType.sqlbit, ControlOrder: 4, DefaultValue: true));
-            newTable.Add("TextUhrad", new Values(fNull: false, typeof(string), SqlType.sqlvarchar, 20, ControlOrder: 2, DefaultValue: null));
-            newTable.Add("TimeStamp", new Values(fNull: false, typeof(object), SqlType.sqltimestamp, ControlOrder: 3, DefaultValue: null));
+            newTable.Add("Id", new Values(nullable: false, typeof(int), SqlType.sqlint, numericPrecision: 10, ordinalPosition: 1, defaultValue: null));
+            newTable.Add("Ok", new Values(nullable: false, typeof(bool), SqlType.sqlbit, ordinalPosition: 4, defaultValue: true));
+            newTable.Add("TextUhrad", new Values(nullable: false, typeof(string), SqlType.sqlvarchar, 20, ordinalPosition: 2, defaultValue: null));
+            newTable.Add("TimeStamp", new Values(nullable: false, typeof(object), SqlType.sqltimestamp, ordinalPosition: 3, defaultValue: null));
             dtData.Add(Zenverix.x_TV.Uhrad, newTable);
         }
     }

@@ -168,7 +168,7 @@ namespace ZenroVia
                     return _CharacterMaximumLength.HasValue && CharacterMaximumLength > 0;
                 }
             }
-            public Values(bool nullable, Type type, SqlType sqlDataType, int? characterMaximumLength, int? numericPrecision, Object defaultValue, int ordinalPosition, bool sourceColumnInOdbernyObjekt = false)
+            public Values(bool nullable, Type type, SqlType sqlDataType, int? characterMaximumLength = null, int? numericPrecision = null, Object defaultValue = null, int ordinalPosition = 0, bool sourceColumnInOdbernyObjekt = false)
             {
                 this.Nullable = nullable;
                 this.Type = type;
@@ -179,6 +179,8 @@ namespace ZenroVia
                 this.OrdinalPosition = ordinalPosition;
                 this.SourceColumnInOdbernyObjekt = sourceColumnInOdbernyObjekt;
             }
+            public Values(bool nullable, Type type, SqlType sqlDataType, int? characterMaximumLength, int? numericPrecision, Object defaultValue, uint ordinalPosition, bool sourceColumnInOdbernyObjekt = false)
+                : this(nullable, type, sqlDataType, characterMaximumLength, numericPrecision, defaultValue, checked((int)ordinalPosition), sourceColumnInOdbernyObjekt) { }
             public override string ToString()
             {
                 // Dot-joined summary of the column. Null parts become empty, e.g.

@@ -53,6 +53,7 @@ namespace ZenroVia
 
         public static string RenameSingleLabelIfEvrafen(string label)
         {
+            // The code names no Evrafen wording for these labels, so each label stays as it is.
             return label;
         }
     }

@@ -599,8 +599,8 @@ namespace Zenverix
                     list.AddPair(Pady.Nominativ, Cislo.Mnozne__, "Por. technol. obj. ÚV");
                     break;
                 case x_T.OdpCovDefParametre:
-                    list.AddPair(Pady.Nominativ, Cislo.Jednotne, "Parametre vzorcov");
-                    list.AddPair(Pady.Nominativ, Cislo.Mnozne__, "Parameter vzorca");
+                    list.AddPair(Pady.Nominativ, Cislo.Jednotne, "Parameter vzorca");
+                    list.AddPair(Pady.Nominativ, Cislo.Mnozne__, "Parametre vzorcov");
                     break;
                 case x_T.OdpCovDefVzorce:
                 case x_T.OdpCovDefVzorceLabod:

@@ -175,7 +175,7 @@ namespace Zenverix
         /// Prevod tabulky na pohlad
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static Zenverix.x_TV GetViewFromTable(Zenverix.x_TV TableOrView)
+        public static Zenverix.x_TV GetViewFromTable(this Zenverix.x_TV TableOrView)
         {
             // This is the inverse of GetTableFromView for the same list of pairs. For each paired
             // view v, GetViewFromTable(GetTableFromView(v)) returns v.
@@ -335,7 +335,7 @@ namespace Zenverix
         /// Prevod z pohledu na tabulku
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static Zenverix.x_T ConvertToTable(Zenverix.x_TV TableOrView)
+        public static Zenverix.x_T ConvertToTable(this Zenverix.x_TV TableOrView)
         {
             // This maps the combined x_TV list onto the tables-only x_T list. Table members map to
             // the x_T member of the same name. Paired views are first reduced to their base table,
@@ -1649,7 +1649,7 @@ namespace Zenverix
         /// Prevod tabulky na vsobecnou tabulku
         /// </summary>
         [System.Diagnostics.DebuggerStepThrough()]
-        public static Zenverix.x_TV ConvertToTable(Zenverix.x_T Table)
+        public static Zenverix.x_TV ConvertToTable(this Zenverix.x_T Table)
         {
             // This is the reverse of the first part of ConvertToTable(x_TV). Each x_T member maps
             // to the x_TV member of the same name. For every table listed in both methods,

@@ -27,12 +27,12 @@ namespace Zenverix
         public static x_T ToTable(this string table)
         {
             // Parsing ignores case, so "obce" and "OBCE" give the same entry.
-            return Fn.Parse<x_T>(table, ignoreCase: true);
+            return Fn.Parse<x_T>(table, IgnoreCase: true);
         }
 
         public static x_TV ToTableOrView(this string table)
         {
-            return Fn.Parse<x_TV>(table, ignoreCase: true);
+            return Fn.Parse<x_TV>(table, IgnoreCase: true);
         }
 
         [System.Diagnostics.DebuggerStepThrough()]

@@ -130,7 +130,7 @@ namespace Zenverix
 					{
 						var o = table.Rows[r][cr.ColumnName];
 						if (o != DBNull.Value)
-							table.Rows[r][cr.ColumnName] = Fn.Math.Round(o, cr.Round);
+							table.Rows[r][cr.ColumnName] = ZenroVia.Fn.Math.Round(o, cr.Round);
 					}
 				}
 				else

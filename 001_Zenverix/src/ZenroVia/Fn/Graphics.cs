@@ -250,11 +250,11 @@ namespace ZenroVia.Fn
                     // as 100x50 at the top-left, with white filling the rest.
                     if (widthRatio > heightRatio)
                     {
-                        newWidth = (int)Math.Ceiling(maxSize.Width * heightRatio);
+                        newWidth = (int)System.Math.Ceiling(maxSize.Width * heightRatio);
                     }
                     else if (heightRatio > widthRatio)
                     {
-                        newHeight = (int)Math.Ceiling(maxSize.Height * widthRatio);
+                        newHeight = (int)System.Math.Ceiling(maxSize.Height * widthRatio);
                     }
 
                     graphics.DrawImage(image, new Rectangle(0, 0, newWidth, newHeight), new Rectangle(0, 0, image.Width, image.Height), GraphicsUnit.Pixel);

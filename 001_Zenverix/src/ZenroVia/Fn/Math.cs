@@ -145,28 +145,28 @@ namespace ZenroVia.Fn
         }
 
         /// <summary>
-        /// Subtracting half a unit of the last place and then rounding half away from zero gives a
-        /// floor. With 2 decimals, adj is 0.005, so 1.239 becomes 1.234, which rounds to 1.23.
+        /// Counts whole units of the last place. With 2 decimals, 1.239 gives 1.23, -1.231 gives
+        /// -1.24 and an exact 1.23 stays (shifting by half a unit and rounding half away from zero
+        /// moved exact values down a unit).
         /// </summary>
         public static decimal Floor(decimal number, int decimals)
         {
-            var adj = RoundOffsetFloor(decimals);
-            return System.Math.Round((number - adj), decimals, MidpointRounding.AwayFromZero);
+            var unit = RoundUnit(decimals);
+            return System.Math.Floor(number / unit) * unit;
         }
 
         /// <summary>
-        /// This mirrors Floor by adding half a unit. With 2 decimals, 1.231 becomes 1.236, which
-        /// rounds to 1.24.
+        /// This mirrors Floor. With 2 decimals, 1.231 gives 1.24 and an exact 1.23 stays.
         /// </summary>
         public static decimal Ceiling(decimal number, int decimals)
         {
-            var adj = RoundOffsetFloor(decimals);
-            return System.Math.Round((number + adj), decimals, MidpointRounding.AwayFromZero);
+            var unit = RoundUnit(decimals);
+            return System.Math.Ceiling(number / unit) * unit;
         }
 
-        private static decimal RoundOffsetFloor(int decimals)
+        private static decimal RoundUnit(int decimals)
         {
-            return (decimal)System.Math.Pow(10, -decimals) / 2;
+            return (decimal)System.Math.Pow(10, -decimals);
         }
 
         /// <summary>
@@ -891,9 +891,11 @@ namespace ZenroVia.Fn
             decimal avgS3D = avg - Sigma3;
 
             bool Zlyr = false;
-            for (int i = 0; i < Data.Length - 3; i++)
+            for (int i = 0; i <= Data.Length - 3; i++)
             {
-                if (Data[i] <= avgS3H23 || Data[i] >= avgS3D23)
+                // A point inside the 2/3 zone (with "||" this held for every point, so two zone points
+                // at the start were never seen).
+                if (Data[i] <= avgS3H23 && Data[i] >= avgS3D23)
                 {
                     if (Data[i + 1] < avgS3H && Data[i + 1] > avgS3H23)
                     {
@@ -994,7 +996,7 @@ namespace ZenroVia.Fn
 
             int zoSebou = 0;
             bool Zlyr = false;
-            for (int i = 0; i < Data.Length - 15; i++)
+            for (int i = 0; i <= Data.Length - 15; i++)
             {
                 for (int j = 0; j < 15; j++)
                 {
@@ -1037,7 +1039,7 @@ namespace ZenroVia.Fn
 
             int zoSebou = 0;
             bool Zlyr = false;
-            for (int i = 0; i < Data.Length - 8; i++)
+            for (int i = 0; i <= Data.Length - 8; i++)
             {
                 for (int j = 0; j < 8; j++)
                 {
@@ -1390,9 +1392,7 @@ namespace ZenroVia.Fn
                 return pripocitavanyUdaj;
 
             int i = hlavnyUdaj.ToString().IndexOfAny(new char[] { '.', ',' });
-            // With no separator, i is -1 and this gives length - 1, not 0. For example, "12" gives
-            // 1.
-            int platdec = hlavnyUdaj.ToString().Length - (i == -1 ? 0 : i) - 1;
+            int platdec = i == -1 ? 0 : hlavnyUdaj.ToString().Length - i - 1;
             var String = Round(decimal.Parse(hlavnyUdaj.ToString().Replace(".", ",")) + decimal.Parse(pripocitavanyUdaj.ToString().Replace(".", ",")), platdec).ToString();
             if (hlavnyUdaj.ToString().Contains("."))
                 String = String.Replace(",", ".");

@@ -480,7 +480,7 @@ namespace ZenroVia.Fn
 		/// </summary>
 		public static Size StringSize(string text, Control cn)
 		{
-			Graphics graphics = cn.CreateGraphics();
+			System.Drawing.Graphics graphics = cn.CreateGraphics();
 			SizeF s = graphics.MeasureString(text, cn.Font);
 			graphics.Dispose();
 			return new Size((int)s.Width, (int)s.Height);
@@ -608,7 +608,7 @@ namespace ZenroVia.Fn
 		{
 			decimal testparse = 0.00M;
 			decimal.TryParse(number, out testparse);
-			return Math.Round(testparse, decimals, MidpointRounding.AwayFromZero).ToString();
+			return System.Math.Round(testparse, decimals, MidpointRounding.AwayFromZero).ToString();
 		}
 		static string upravCisloAdatum(string s)
 		{

@@ -153,7 +153,7 @@ namespace ZenroVia.Lib
       {
         byte nId = 0;
         foreach (DataRow oRow in oTable.Rows)
-          nId = Math.Max(nId, (byte)oRow[0]);
+          nId = System.Math.Max(nId, (byte)oRow[0]);
         bool reaOnly = dcKey.ReadOnly;
         dcKey.ReadOnly = false;
         dr[0] = nId + dcKey.AutoIncrementStep;

@@ -39,10 +39,9 @@ namespace ZenroVia.Lib
             if (m.Name.StartsWith("Exec") && m.ReflectedType.Namespace== "ZenroVia.Lib" && m.ReflectedType.Name == "DataADO")
                 indexExec = i;
         }
-        // Two frames above the last matching DataADO "Exec" frame is taken as the caller. If no
-        // frame matches, indexExec stays 0 and frame 2 is used. A shallow stack can make this
-        // index go past the end of the array.
-        StackFrame frame = frames[indexExec + 2];
+        // The frame above the last matching DataADO "Exec" frame is the caller. If no frame
+        // matches, indexExec stays 0 and frame 1, the constructor's own caller, is used.
+        StackFrame frame = frames[indexExec + 1];
         MethodBase method = frame.GetMethod();
         Method = method.ReflectedType.Namespace + "." + method.ReflectedType.Name + "." + method.Name;
       }

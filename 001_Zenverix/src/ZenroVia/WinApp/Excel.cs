@@ -197,7 +197,7 @@ namespace ZenroVia.WinApp
 
                 // Covers every written cell. For example, 3 columns and 10 rows give the range
                 // A1:C10.
-                Range chartRange = Sheet.Range["A1", GetColumnStringExcel(dt.Columns.Count - 1) + dt.Rows.Count.ToString()];
+                Microsoft.Office.Interop.Excel.Range chartRange = Sheet.Range["A1", GetColumnStringExcel(dt.Columns.Count - 1) + dt.Rows.Count.ToString()];
                 // Any chart type that is not listed below falls back to a plain XY scatter.
                 XlChartType t = Microsoft.Office.Interop.Excel.XlChartType.xlXYScatter;
                 switch (typGrafu)

@@ -141,7 +141,7 @@ namespace ZenroVia.WinApp {
         public PlugIn() {
       String s = this.GetType().Assembly.Location;
 
-      s = s.Substring(0, s.LastIndexOf('\\'));
+      s = Path.GetDirectoryName(s);
       IPlugIn i;
       Assembly a;
       String[] d = null;
@@ -164,9 +164,6 @@ namespace ZenroVia.WinApp {
                   pi = pio as PlugInMenu;
                   if (pi != null) {
                     this._PlugIns.Add(pi.Name, i);                    
-                                                   
-                    try { i.Init(null, this._MainMenu, pi.Name); }
-                    catch { }
                   }
                 }
               }
@@ -193,6 +190,11 @@ namespace ZenroVia.WinApp {
         Object[] pis = ip.GetType().GetCustomAttributes(typeof(PlugInMenu), true);
         foreach (Object pio in pis) {
           pi = pio as PlugInMenu;
+          // Init runs here, once Application and MainMenu are set; the constructor has neither.
+          if (pi != null) {
+            try { ip.Init(this._Appliction, this._MainMenu, pi.Name); }
+            catch { }
+          }
           if (pi != null && this._MainMenu != null) {                        
             ToolStripItem tsi = null;
             ToolStripItem tsi1 = null;
