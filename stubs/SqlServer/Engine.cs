@@ -176,6 +176,7 @@ namespace SqlServerStandIn
 		public void Batch(string sql, Dictionary<string, Variable> vars, TdsWriter writer)
 		{
 			w = writer;
+			lastDoneEnd = -1;
 			scopeIdentity = null;
 			try
 			{
@@ -197,9 +198,11 @@ namespace SqlServerStandIn
 		bool EndsWithDone => lastDoneEnd == w.Length && w.Length > 0;
 		int lastDoneEnd = -1;
 
-		void Done(bool count, long n)
+		void Done(bool count, long n, string head = null)
 		{
-			w.Done(count && !nocount ? TdsWriter.DoneCount : 0, n);
+			// the client counts rows of INSERT, UPDATE and DELETE only, told by the command code
+			int cmd = head switch { "INSERT" => 0xC3, "DELETE" => 0xC4, "UPDATE" => 0xC5, "SELECT" => 0xC1, _ => 0 };
+			w.Done(count && !nocount ? TdsWriter.DoneCount : 0, n, 0, cmd);
 			lastDoneEnd = w.Length;
 		}
 
@@ -344,7 +347,7 @@ namespace SqlServerStandIn
 						if (id != 0) scopeIdentity = id;
 					}
 					if (head != "SELECT") catalogKey = dml ? catalogKey : null;
-					Done(dml, rowCount);
+					Done(dml, rowCount, head);
 					return;
 				}
 				WriteResult(r, hints);
@@ -390,7 +393,7 @@ namespace SqlServerStandIn
 			w.ColMetadata(cols);
 			foreach (var row in rows) w.Row(cols, row);
 			rowCount = rows.Count;
-			Done(true, rows.Count);
+			Done(true, rows.Count, "SELECT");
 		}
 
 		/// <summary>T-SQL type name to wire type.</summary>
@@ -453,7 +456,7 @@ namespace SqlServerStandIn
 					if (k.Kind == SqlKind.Decimal) { c.Precision = k.Precision; c.Scale = k.Scale; return; }
 				}
 			}
-			catch { }
+			catch (SqliteException) { }
 			c.Precision = 38;
 			c.Scale = (byte)Math.Min(10, rows.Select(x => x[i]).Where(v => v != null)
 				.Select(v => { var d = Convert.ToDecimal(v, CultureInfo.InvariantCulture); return (int)((decimal.GetBits(d)[3] >> 16) & 0xFF); }).DefaultIfEmpty(0).Max());

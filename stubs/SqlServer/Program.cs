@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.InteropServices;
 using System.Text;
 using System.Threading;
 
@@ -14,6 +15,8 @@ namespace SqlServerStandIn
 {
 	static class Program
 	{
+		static PosixSignalRegistration sigterm, sigint;
+
 		static int Main(string[] args)
 		{
 			string portText = args.Length > 0 ? args[0] : Environment.GetEnvironmentVariable("PREVIS_SQL_PORT");
@@ -25,8 +28,10 @@ namespace SqlServerStandIn
 			Store.DataDir = dataDir;
 			if (temporary)
 			{
-				AppDomain.CurrentDomain.ProcessExit += (s, e) => { try { Directory.Delete(dataDir, true); } catch { } };
-				Console.CancelKeyPress += (s, e) => { try { Directory.Delete(dataDir, true); } catch { } };
+				void Remove() { try { Directory.Delete(dataDir, true); } catch { } }
+				AppDomain.CurrentDomain.ProcessExit += (s, e) => Remove();
+				sigterm = PosixSignalRegistration.Create(PosixSignal.SIGTERM, c => { Remove(); Environment.Exit(0); });
+				sigint = PosixSignalRegistration.Create(PosixSignal.SIGINT, c => { Remove(); Environment.Exit(0); });
 			}
 			var listener = new TcpListener(IPAddress.Loopback, port);
 			listener.Start();
@@ -181,7 +186,7 @@ namespace SqlServerStandIn
 			w.Message(5701, 2, 0, $"Changed database context to '{db}'.");
 			w.EnvChange(2, "us_english", "");
 			w.EnvChangeBytes(7, TdsWriter.Collation, new byte[0]);
-			w.LoginAck(tdsVersion >= 0x74000004 ? 0x74000004 : tdsVersion >= 0x730B0003 ? 0x730B0003 : 0x72090002);
+			w.LoginAck(tdsVersion >= 0x74000004 ? 0x74000004u : tdsVersion >= 0x730B0003 ? 0x730B0003u : 0x72090002u);
 			int newSize = requestedPacket >= 512 && requestedPacket <= 32767 ? requestedPacket : 4096;
 			w.EnvChange(4, newSize.ToString(), "4096");
 			w.Done(0, 0, 0xFD);

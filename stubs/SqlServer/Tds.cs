@@ -78,13 +78,13 @@ namespace SqlServerStandIn
 
 		public const int DoneMore = 1, DoneError = 2, DoneCount = 0x10, DoneAttn = 0x20;
 
-		public void Done(int status, long rowCount, byte token = 0)
+		public void Done(int status, long rowCount, byte token = 0, int curCmd = 0)
 		{
 			if (token == 0) token = InProc ? (byte)0xFF : (byte)0xFD;
 			if (token == 0xFE || token == 0xFD) lastDone = (int)ms.Position;
 			Byte(token);
 			UShort(status | DoneMore);
-			UShort(0xC1);
+			UShort(curCmd);
 			Long(rowCount);
 		}
 

@@ -491,8 +491,9 @@ namespace Zenverix
 			DataRow drNew = dt.NewRow();
 			drNew.ItemArray = dr.ItemArray;
 			dt.Rows.Remove(dr);
-			// newIndex -1 puts the row last; any other value puts it first.
-			dt.Rows.InsertAt(drNew, newIndex == -1 ? dt.Rows.Count - 1 : 0);
+			// newIndex -1 puts the row last (Count - 1 put it before the last); any other value is the
+			// new position (it was always put first).
+			dt.Rows.InsertAt(drNew, newIndex == -1 ? dt.Rows.Count : newIndex);
 		}
 
 		public static void SumRows(this DataTable dt, int firstColumn, int count = -1, int rowIndexSum = -1)

@@ -198,14 +198,15 @@ namespace Zenverix
                 StackFrame frameMethod = null;
                 int frameIndex = -1;
                 string filename = "";
-                // Frames from files named Debug are skipped, so FILENAME, METHOD and LINE point at
-                // the first caller outside them. Without PDB line info the file name is null.
+                // Frames from the files Debug and DebugOutput are skipped, so FILENAME, METHOD and
+                // LINE point at the first caller outside them (DebugOutput itself was reported).
+                // Without PDB line info the file name is null.
                 do
                 {
                     ++frameIndex;
                     frameMethod = stackTrace.GetFrame(frameIndex);
                     filename = Path.GetFileNameWithoutExtension(frameMethod.GetFileName());
-                } while (filename == "Debug");
+                } while (filename == "Debug" || filename == "DebugOutput");
                 string method = frameMethod.GetMethod().Name;
                 int line = frameMethod.GetFileLineNumber();
 

@@ -283,9 +283,9 @@ namespace Zenverix
             {
                 if (listLong[j].Equals(listShort[0]))
                 {
-                    // A match too close to the end to hold all of listShort ends the search with
-                    // false, even if an earlier run already matched.
-                    if (listLong.Count - j < listShort.Count) return false;
+                    // A match too close to the end to hold all of listShort ends the search, keeping
+                    // an earlier matched run (it returned false).
+                    if (listLong.Count - j < listShort.Count) return IsSubset;
 
                     bool IsEqual = true;
                     for (int i = 0; i < listShort.Count; i++)
@@ -319,15 +319,16 @@ namespace Zenverix
         public static T Average<T>(this List<T> list)
         {
             decimal? avg = null;
-            // Elements are unboxed through object to decimal?, so the cast only succeeds when T's
-            // boxed value converts that way; non-numeric T throws before any work.
-            if (typeof(T).IsNumeric()) avg = list.Average(x => (decimal?)(object)x);
+            // Elements are converted to decimal (unboxing through object to decimal? threw for
+            // every T but decimal); null elements are skipped; non-numeric T throws before any work.
+            if (typeof(T).IsNumeric()) avg = list.Average(x => x == null ? null : (decimal?)Convert.ToDecimal(x));
             else throw new Exception("has to be numeric");
 
-            // For floating-point T the decimal average is cast back unrounded; integer types are
+            // For floating-point T the decimal average is converted back unrounded; integer types are
             // rounded half away from zero, so an average of 1 and 2 (1.5) gives 2.
-            if (typeof(T).IsFloatingPoint()) { return (T)(object)avg; } // negative exponent: has to be: round to decimal places, rest is in exponent
-            else { return avg == null ? (T)(object)null : (T)(object)Math.Round(avg.Value, MidpointRounding.AwayFromZero); }
+            Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+            if (typeof(T).IsFloatingPoint()) { return avg == null ? (T)(object)null : (T)Convert.ChangeType(avg.Value, type); } // negative exponent: has to be: round to decimal places, rest is in exponent
+            else { return avg == null ? (T)(object)null : (T)Convert.ChangeType(Math.Round(avg.Value, MidpointRounding.AwayFromZero), type); }
         }
 
 

@@ -18,10 +18,10 @@ namespace ZenroVia.Enums {
         /// <param name="theEnum"></param>
         /// <returns></returns>
         public static bool TryParse<T>(string enumValueString, out T theEnum, bool ignoreCase = constIgnoreCase) {
-            // ignoruj velkost pismen
+            // ignoruj velkost pismen, ak ignoreCase (it was ignored always, whatever ignoreCase said)
             foreach (string enumName in System.Enum.GetNames(typeof(T))) {
                 if (enumName.Equals(enumValueString,
-                     StringComparison.CurrentCultureIgnoreCase)) {
+                     ignoreCase ? StringComparison.CurrentCultureIgnoreCase : StringComparison.CurrentCulture)) {
                     theEnum = (T)System.Enum.Parse(typeof(T), enumValueString, true); 
                     return true;
                 }

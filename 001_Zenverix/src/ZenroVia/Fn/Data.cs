@@ -230,7 +230,9 @@ namespace ZenroVia.Fn
             }
 
             ZenroVia.Fn.Data.SortDataTable(clone, sort);
-
+            // The sorted values go back into the given rows in order (the sorted clone was dropped).
+            for (int i = 0; i < drs.Length; i++)
+                drs[i].ItemArray = clone.Rows[i].ItemArray;
         }
 
         public static void SortDataTable(DataTable dt, string sort)

@@ -515,8 +515,8 @@ namespace ZenroVia.Fn
         /// <param name="overwrite">Čí máš súbor prepísať, alebo nie</param>
         public static void FileAppend(string path, string text, bool overwrite, Encoding code)
         {
-            // The AskQuestion argument is passed through as true. The five-argument overload shown
-            // never reads overwrite or AskQuestion, so these calls always append.
+            // The AskQuestion argument is passed through as true; the five-argument overload does
+            // not read it.
             FileAppend(path, text, overwrite, code, true);
         }
 
@@ -545,7 +545,8 @@ namespace ZenroVia.Fn
                 // The buffer size is set to the text length, with a minimum of 1 because
                 // StreamWriter rejects a size of 0. A null text throws here and comes back
                 // wrapped.
-                using (StreamWriter sw = new StreamWriter(path, true, code, (text.Length == 0) ? 1 : text.Length))
+                // overwrite replaces the file's text, otherwise the text is appended (it always appended).
+                using (StreamWriter sw = new StreamWriter(path, !overwrite, code, (text.Length == 0) ? 1 : text.Length))
                 {
                     sw.Write(text);
                     sw.Close();
@@ -561,7 +562,7 @@ namespace ZenroVia.Fn
         public static void FileAppend(string path, string text, Encoding code)
         {
 
-            FileAppend(path, text, true, code);
+            FileAppend(path, text, false, code);
         }
 
 
@@ -572,16 +573,16 @@ namespace ZenroVia.Fn
 
         public static void FileAppend(string path, string text)
         {
-            FileAppend(path, text, true, Settings.Get.Encoding);
+            FileAppend(path, text, false, Settings.Get.Encoding);
         }
 
 
         public static Encoding FileGetEncoding(string path)
         {
-            // The encoding is detected from a byte-order mark only once the reader reads. Since
-            // nothing is read here, CurrentEncoding is the UTF-8 default rather than the file's
-            // real encoding.
+            // The encoding is detected from a byte-order mark only once the reader reads, so Peek
+            // reads first (without it CurrentEncoding was always the UTF-8 default).
             System.IO.StreamReader s = new StreamReader(path, true);
+            s.Peek();
             Encoding retVal = s.CurrentEncoding;
             s.Close();
             return retVal;

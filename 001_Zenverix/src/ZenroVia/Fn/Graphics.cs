@@ -246,15 +246,16 @@ namespace ZenroVia.Fn
                     int newWidth = maxSize.Width, newHeight = maxSize.Height;
 
                     // This keeps the aspect ratio. For example, a 400x200 image fit into 100x100
-                    // gives ratios 0.25 and 0.5, so the height becomes 50 and the image is drawn
-                    // as 100x50 at the top-left, with white filling the rest.
+                    // gives ratios 0.25 and 0.5, so the height becomes 200 * 0.25 = 50 and the image
+                    // is drawn as 100x50 at the top-left, with white filling the rest (the ratio was
+                    // applied to maxSize, giving 25).
                     if (widthRatio > heightRatio)
                     {
-                        newWidth = (int)System.Math.Ceiling(maxSize.Width * heightRatio);
+                        newWidth = (int)System.Math.Ceiling(image.Width * heightRatio);
                     }
                     else if (heightRatio > widthRatio)
                     {
-                        newHeight = (int)System.Math.Ceiling(maxSize.Height * widthRatio);
+                        newHeight = (int)System.Math.Ceiling(image.Height * widthRatio);
                     }
 
                     graphics.DrawImage(image, new Rectangle(0, 0, newWidth, newHeight), new Rectangle(0, 0, image.Width, image.Height), GraphicsUnit.Pixel);

@@ -74,8 +74,9 @@ namespace ZenroVia.Fn
         private static string GetTextBetween(string htmlCode, string begin, string end)
         {
             // Takes the text after the first occurrence of begin up to the next end. With a
-            // missing marker, the whole input is returned unchanged.
-            return htmlCode.Contains(begin) && htmlCode.Contains(end) ? htmlCode.Split(new string[] { begin }, StringSplitOptions.RemoveEmptyEntries)[1].Split(new string[] { end }, StringSplitOptions.RemoveEmptyEntries)[0] : htmlCode;
+            // missing marker, the whole input is returned unchanged. Empty parts are kept (dropping
+            // them made code starting with begin, e.g. "<body>..", fail).
+            return htmlCode.Contains(begin) && htmlCode.Contains(end) ? htmlCode.Split(new string[] { begin }, StringSplitOptions.None)[1].Split(new string[] { end }, StringSplitOptions.None)[0] : htmlCode;
         }
     }
 }

@@ -275,7 +275,8 @@ namespace ZenroVia.Fn
 				if (!(long.Parse(milion) < 5))
 					result += "miliónov";
 			}
-			if (tisic_stovka != null)
+			// A zero group or zero hundreds digit adds no words (1000 gave "tisícsto", 1000000 "...tisícsto").
+			if (tisic_stovka != null && long.Parse(tisic_stovka) > 0)
 			{
 				if (!(long.Parse(tisic_stovka) < 100))
 				{
@@ -292,7 +293,7 @@ namespace ZenroVia.Fn
 				}
 				result += "tisíc";
 			}
-			if (decade_tisic != null)
+			if (decade_tisic != null && decade_tisic != "0")
 			{
 				result += decade_tisic.Substring(0, 1) == "1" ? "" : decade_tisic.Substring(0, 1) == "2" ? "dve" : getNumberText(long.Parse(decade_tisic.Substring(0, 1)));
 				result += "sto";
@@ -550,7 +551,8 @@ namespace ZenroVia.Fn
 					fs = FontStyle.Regular;
 					i = i + "</b>".Length - 1;
 				}
-				else if (currentItem.StartsWith("<a>"))
+				// An anchor with attributes starts "<a " (only a bare "<a>" was recognised, so href links stayed text).
+				else if (currentItem.StartsWith("<a>") || currentItem.StartsWith("<a "))
 				{
 					// The anchor must be well formed XML, because XDocument.Parse throws
 					// otherwise; without href the link text itself is opened.

@@ -197,7 +197,7 @@ namespace ZenroVia.Lib
 
         #endregion
 
-        public static AppProgram AppProgram = null;
+        public static AppProgram AppProgram => App.Program;
 
         public static bool InList(object oValue, params object[] oList)
         {

@@ -19,7 +19,7 @@ namespace ZenroVia.Lib
   public class LibData
   {
     // rozne veci a pomocne funkcie pre pracu s datami cez DataADO
-    public static LibData Data;
+    public static LibData Data => App.Data;
     protected SqlConnection _Connection;
     public DataADO DAO;
 
