@@ -96,6 +96,15 @@ namespace SqlServerStandIn
 					Done(false, 0);
 					return true;
 				case "CREATE LOGIN":
+					{
+						// logins belong to the server: they are kept in master's catalog
+						var db = Db;
+						Use("master");
+						try { KeepText("LOGIN", t[2].Name, null, s.Source); }
+						finally { Use(db); }
+						Done(false, 0);
+						return true;
+					}
 				case "CREATE ROLE":
 				case "CREATE SCHEMA":
 				case "ALTER ROLE":
@@ -143,6 +152,10 @@ namespace SqlServerStandIn
 			}
 			o.Add(t[close]);
 			Query(o, ctx, "CREATE");
+			if (identity != null && identity[1].Name.ToLowerInvariant() != "int") KeepText("IDENTITY", identity[0].Name, table, identity[1].Name.ToLowerInvariant());
+			// timestamp (rowversion) columns get a new value on every insert and update
+			foreach (var e in elems.Where(e => e.Count > 1 && e[1].K != TK.Sym && (e[1].Name.Equals("timestamp", StringComparison.OrdinalIgnoreCase) || e[1].Name.Equals("rowversion", StringComparison.OrdinalIgnoreCase))))
+				Run(C, $"CREATE TRIGGER \"_standin_ts_{table}_{e[0].Name}\" AFTER UPDATE ON \"{table}\" FOR EACH ROW WHEN NEW.\"{e[0].Name}\" IS OLD.\"{e[0].Name}\" BEGIN UPDATE \"{table}\" SET \"{e[0].Name}\" = randomblob(8) WHERE rowid = NEW.rowid; END");
 		}
 
 		/// <summary>Column names of a constraint's key list: PRIMARY KEY ([Id] ASC) gives Id.</summary>
@@ -171,7 +184,13 @@ namespace SqlServerStandIn
 				if (!identity) o.AddRange(e.GetRange(i, c - i + 1));
 				i = c + 1;
 			}
-			if (identity) o.AddRange(new[] { Tok.Make(pkName == null ? "" : "CONSTRAINT \"" + pkName + "\""), Tok.Make("PRIMARY KEY AUTOINCREMENT") });
+			if (identity)
+			{
+				int named = e.FindIndex(x => x.Is("CONSTRAINT"));
+				if (pkName == null && named > 0 && named + 2 < e.Count && e[named + 2].Is("PRIMARY")) pkName = e[named + 1].Name;
+				o.AddRange(new[] { Tok.Make(pkName == null ? "" : "CONSTRAINT \"" + pkName + "\""), Tok.Make("PRIMARY KEY AUTOINCREMENT") });
+			}
+			if (type == "timestamp" || type == "rowversion") o.Add(Tok.Make("DEFAULT (randomblob(8))"));
 			bool collate = false;
 			for (; i < e.Count; i++)
 			{
@@ -273,6 +292,8 @@ namespace SqlServerStandIn
 				int r = t.FindIndex(x => x.Is("RETURNS"));
 				if (r > 0 && r + 1 < t.Count) type = t[r + 1].Is("TABLE") ? "IF" : t[r + 1].K == TK.Var ? "TF" : "FN";
 			}
+			int asAt = t.FindIndex(n + 1, x => x.Is("AS"));
+			if (type == "P" && asAt == t.Count - 1) throw new SqlError(102, 1, 15, "Incorrect syntax near 'AS'.");
 			string definition = alter ? "CREATE" + s.Source.Substring(t[0].T.Length) : s.Source;
 			var id = CatalogId(name);
 			if (alter && id == null) throw new SqlError(208, 1, 16, $"Invalid object name '{name}'.");
@@ -397,6 +418,8 @@ CREATE TABLE IF NOT EXISTS sys.columns (object_id INT, name NVARCHAR(128) COLLAT
 CREATE TABLE IF NOT EXISTS sys.indexes (object_id INT, name NVARCHAR(128) COLLATE NOCASE, index_id INT, is_unique BIT, is_primary_key BIT, is_unique_constraint BIT);
 CREATE TABLE IF NOT EXISTS sys.index_columns (object_id INT, index_id INT, index_column_id INT, column_id INT);
 CREATE TABLE IF NOT EXISTS sys.databases (database_id INT, name NVARCHAR(128) COLLATE NOCASE, state INT, state_desc NVARCHAR(60));
+CREATE TABLE IF NOT EXISTS sys.syslogins (name NVARCHAR(128) COLLATE NOCASE, sid VARBINARY(85), hasaccess INT, isntname INT);
+CREATE TABLE IF NOT EXISTS sys.sysusers (db NVARCHAR(128) COLLATE NOCASE, uid INT, name NVARCHAR(128) COLLATE NOCASE, sid VARBINARY(85));
 CREATE TABLE IF NOT EXISTS sys.database_principals (principal_id INT, name NVARCHAR(128) COLLATE NOCASE, type NVARCHAR(1), type_desc NVARCHAR(60));
 CREATE TABLE IF NOT EXISTS INFORMATION_SCHEMA.TABLES (TABLE_CATALOG NVARCHAR(128), TABLE_SCHEMA NVARCHAR(128), TABLE_NAME NVARCHAR(128) COLLATE NOCASE, TABLE_TYPE VARCHAR(10));
 CREATE TABLE IF NOT EXISTS INFORMATION_SCHEMA.COLUMNS (TABLE_CATALOG NVARCHAR(128), TABLE_SCHEMA NVARCHAR(128), TABLE_NAME NVARCHAR(128) COLLATE NOCASE, COLUMN_NAME NVARCHAR(128) COLLATE NOCASE, ORDINAL_POSITION INT, COLUMN_DEFAULT NVARCHAR(4000), IS_NULLABLE VARCHAR(3), DATA_TYPE NVARCHAR(128), CHARACTER_MAXIMUM_LENGTH INT, NUMERIC_PRECISION TINYINT, NUMERIC_SCALE INT, COLLATION_NAME NVARCHAR(128));
@@ -414,7 +437,7 @@ CREATE TABLE IF NOT EXISTS INFORMATION_SCHEMA.ROUTINES (ROUTINE_CATALOG NVARCHAR
 		void BuildCatalog()
 		{
 			Run(C, CatalogDdl);
-			foreach (var tb in new[] { "sys.objects", "sys.sql_modules", "sys.triggers", "sys.tables", "sys.views", "sys.procedures", "sys.schemas", "sys.columns", "sys.indexes", "sys.index_columns", "sys.databases", "sys.database_principals",
+			foreach (var tb in new[] { "sys.objects", "sys.sql_modules", "sys.triggers", "sys.tables", "sys.views", "sys.procedures", "sys.schemas", "sys.columns", "sys.indexes", "sys.index_columns", "sys.databases", "sys.database_principals", "sys.syslogins", "sys.sysusers",
 				"INFORMATION_SCHEMA.TABLES", "INFORMATION_SCHEMA.COLUMNS", "INFORMATION_SCHEMA.VIEWS", "INFORMATION_SCHEMA.ROUTINES" })
 				Run(C, "DELETE FROM " + tb);
 			var tables = new List<(long id, string name, string created)>();
@@ -425,10 +448,17 @@ CREATE TABLE IF NOT EXISTS INFORMATION_SCHEMA.ROUTINES (ROUTINE_CATALOG NVARCHAR
 				while (r.Read()) tables.Add((1000 + r.GetInt64(0), r.GetString(1), null));
 			}
 			var ids = tables.ToDictionary(x => x.name, x => x.id, StringComparer.OrdinalIgnoreCase);
+			var identityTypes = new List<(string name, string parent, string def)>();
+			using (var cmd = C.CreateCommand())
+			{
+				cmd.CommandText = "SELECT name, parent, definition FROM _standin_catalog WHERE type = 'IDENTITY'";
+				using var r = cmd.ExecuteReader();
+				while (r.Read()) identityTypes.Add((r.GetString(0), r.GetString(1), r.GetString(2)));
+			}
 			var mods = new List<(long id, string name, string type, string parent, string def, string created)>();
 			using (var cmd = C.CreateCommand())
 			{
-				cmd.CommandText = "SELECT id, name, type, parent, definition, created FROM _standin_catalog WHERE name IS NOT NULL ORDER BY id";
+				cmd.CommandText = "SELECT id, name, type, parent, definition, created FROM _standin_catalog WHERE type IN ('TR','P','FN','IF','TF','V','UQ','PK','F','D','C') ORDER BY id";
 				using var r = cmd.ExecuteReader();
 				while (r.Read()) mods.Add((1000000 + r.GetInt64(0), r.GetString(1), r.GetString(2), r.IsDBNull(3) ? null : r.GetString(3), r.GetString(4), r.IsDBNull(5) ? null : r.GetString(5)));
 			}
@@ -458,7 +488,7 @@ CREATE TABLE IF NOT EXISTS INFORMATION_SCHEMA.ROUTINES (ROUTINE_CATALOG NVARCHAR
 				{
 					bool identity = c.type.Equals("INTEGER", StringComparison.OrdinalIgnoreCase) && c.pk == 1;
 					var m = Regex.Match(c.type, @"^\s*(\w+)\s*(?:\(\s*(-?\d+)\s*(?:,\s*(\d+))?\s*\))?");
-					string dt = identity ? "int" : m.Groups[1].Value.ToLowerInvariant();
+					string dt = identity ? identityTypes.FirstOrDefault(x => x.parent.Equals(tb.name, StringComparison.OrdinalIgnoreCase) && x.name.Equals(c.name, StringComparison.OrdinalIgnoreCase)).def ?? "int" : m.Groups[1].Value.ToLowerInvariant();
 					bool isChar = CharTypes.Contains(dt);
 					object len = isChar ? (m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : dt.Contains("text") ? int.MaxValue : 1) : null;
 					object prec = dt switch { "int" => 10, "bigint" => 19, "smallint" => 5, "tinyint" => 3, "float" => 53, "real" => 24, "decimal" or "numeric" => m.Groups[2].Success ? int.Parse(m.Groups[2].Value) : 18, "money" => 19, _ => null };
@@ -516,6 +546,15 @@ CREATE TABLE IF NOT EXISTS INFORMATION_SCHEMA.ROUTINES (ROUTINE_CATALOG NVARCHAR
 			var dbs = Store.Databases();
 			for (int i = 0; i < dbs.Count; i++) Ins("INSERT INTO sys.databases VALUES ($0, $1, 0, 'ONLINE')", i + 1, dbs[i]);
 			Ins("INSERT INTO sys.database_principals VALUES (0, 'public', 'R', 'DATABASE_ROLE'), (1, 'dbo', 'S', 'SQL_USER'), (2, 'guest', 'S', 'SQL_USER')");
+			// logins (master's catalog) and the users of every database; a user's sid is its login's
+			foreach (var login in new[] { "sa" }.Concat(KeptNames("master", "LOGIN")))
+				Ins("INSERT INTO sys.syslogins VALUES ($0, $1, 1, 0)", login, Sid(login));
+			foreach (var db in dbs)
+			{
+				Ins("INSERT INTO sys.sysusers VALUES ($0, 1, 'dbo', $1)", db, Sid("sa"));
+				int uid = 5;
+				foreach (var u in KeptNames(db, "USER")) Ins("INSERT INTO sys.sysusers VALUES ($0, $1, $2, $3)", db, uid++, u, Sid(u));
+			}
 			using (var cmd = C.CreateCommand())
 			{
 				cmd.CommandText = "SELECT id, name FROM _standin_catalog WHERE type = 'USER'";
@@ -525,6 +564,28 @@ CREATE TABLE IF NOT EXISTS INFORMATION_SCHEMA.ROUTINES (ROUTINE_CATALOG NVARCHAR
 				r.Close();
 				foreach (var u in users) Ins("INSERT INTO sys.database_principals VALUES ($0, $1, 'S', 'SQL_USER')", 4 + u.Item1, u.Item2);
 			}
+		}
+
+		static byte[] Sid(string login) => System.Text.Encoding.UTF8.GetBytes(login.ToLowerInvariant());
+
+		/// <summary>Names of one kind kept in a database's catalog (another database is read from its file).</summary>
+		List<string> KeptNames(string db, string type)
+		{
+			var res = new List<string>();
+			if (!System.IO.File.Exists(Store.PathOf(db))) return res;
+			var c = conns.TryGetValue(db, out var open) ? open : new SqliteConnection("Data Source=" + Store.PathOf(db) + ";Mode=ReadOnly;Pooling=False");
+			try
+			{
+				if (c.State != System.Data.ConnectionState.Open) c.Open();
+				using var cmd = c.CreateCommand();
+				cmd.CommandText = "SELECT name FROM _standin_catalog WHERE type = $t ORDER BY id";
+				cmd.Parameters.AddWithValue("$t", type);
+				using var r = cmd.ExecuteReader();
+				while (r.Read()) res.Add(r.GetString(0));
+			}
+			catch (SqliteException) { }
+			finally { if (c != open) c.Dispose(); }
+			return res;
 		}
 
 		List<string> IndexColumns(string index)

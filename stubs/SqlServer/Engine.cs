@@ -97,6 +97,7 @@ namespace SqlServerStandIn
 			c.CreateFunction("month", (string d) => ParseDate(d)?.Month, true);
 			c.CreateFunction("day", (string d) => ParseDate(d)?.Day, true);
 			c.CreateFunction("standin_name", (string s) => s == null ? null : ObjectName(s), true);
+			c.CreateFunction("quotename", (string s) => s == null ? null : "[" + s.Replace("]", "]]") + "]", true);
 		}
 
 		static DateTime? ParseDate(string s) =>
@@ -323,6 +324,12 @@ namespace SqlServerStandIn
 			}
 			if (head == "SELECT" && IsAssignmentSelect(t)) { AssignSelect(t, ctx); return; }
 			if (head == "INSERT" && second != null && !second.Is("INTO")) t.Insert(1, Tok.Make("INTO"));
+			if (head == "INSERT")
+			{
+				// INSERT INTO T (a, b) (SELECT ...): SQLite takes the SELECT without its parentheses
+				int sel = t.FindIndex(x => x.Is("SELECT"));
+				if (sel > 1 && t[sel - 1].Sym("(") && Close(t, sel - 1) == t.Count - 1) { t.RemoveAt(t.Count - 1); t.RemoveAt(sel - 1); }
+			}
 			if (head == "DELETE" && second != null && !second.Is("FROM")) t.Insert(1, Tok.Make("FROM"));
 			if (head == "SELECT") { var into = SelectInto(t); if (into != null) t = into; }
 			Query(t, ctx, head);
@@ -371,6 +378,24 @@ namespace SqlServerStandIn
 			{
 				try { decl[i] = r.GetDataTypeName(i); } catch { decl[i] = null; }
 				if (decl[i] is "INTEGER" or "REAL" or "TEXT" or "BLOB") decl[i] = null;
+			}
+			// an identity column is SQLite's INTEGER PRIMARY KEY; its T-SQL type, if not int, is in the catalog
+			if (Scalar1("SELECT 1 FROM _standin_catalog WHERE type = 'IDENTITY' LIMIT 1", "") != null)
+			{
+				try
+				{
+					var schema = r.GetSchemaTable();
+					for (int i = 0; i < n; i++)
+						if (schema.Rows[i]["BaseTableName"] is string bt && schema.Rows[i]["BaseColumnName"] is string bc)
+						{
+							using var cmd = C.CreateCommand();
+							cmd.CommandText = "SELECT definition FROM _standin_catalog WHERE type = 'IDENTITY' AND parent = $t AND name = $c";
+							cmd.Parameters.AddWithValue("$t", bt);
+							cmd.Parameters.AddWithValue("$c", bc);
+							if (cmd.ExecuteScalar() is string it) decl[i] = it;
+						}
+				}
+				catch (SqliteException) { }
 			}
 			var rows = new List<object[]>();
 			while (r.Read())
@@ -635,12 +660,15 @@ namespace SqlServerStandIn
 			RunProcedure(proc, args);
 		}
 
+		/// <summary>A procedure body or dynamic SQL; SET NOCOUNT inside it ends with it, as in SQL Server.</summary>
 		void Nested(string sql, Dictionary<string, Variable> vars)
 		{
 			var block = Parser.Parse(sql);
 			var ctx = new Ctx { Vars = vars };
+			bool keep = nocount;
 			try { foreach (var n in block.Items) Exec(n, ctx); }
 			catch (ReturnSignal) { }
+			finally { nocount = keep; }
 		}
 
 		void Rename(string old, string @new, string kind)
@@ -726,6 +754,8 @@ namespace SqlServerStandIn
 						var last = parts[parts.Count - 1];
 						if (parts.Count == 2 && parts[0].Name.Equals("dbo", StringComparison.OrdinalIgnoreCase))
 						{ o.Add(last.With(last.T).WithPre(x.Pre)); i = j - 1; continue; }
+						if (parts.Count == 3 && last.Name.Equals("sysusers", StringComparison.OrdinalIgnoreCase))
+						{ o.Add(Tok.Make("(SELECT * FROM sys.sysusers WHERE db = " + Tok.Quote(parts[0].Name) + ")", TK.Word, x.Pre)); i = j - 1; continue; }
 						if (parts.Count == 3)
 						{
 							string db = parts[0].Name;
@@ -750,6 +780,8 @@ namespace SqlServerStandIn
 				if (x.Is("INCLUDE") && next != null && next.Sym("(")) { i = Close(t, i + 1); continue; }
 				if (x.Is("COLLATE") && next != null) { o.Add(x); o.Add(Tok.Make("NOCASE")); i++; continue; }
 				if (x.Sym("(") && next != null && next.Is("MAX") && i + 2 < t.Count && t[i + 2].Sym(")")) { o.Add(x); o.Add(Tok.Make("-1", TK.Num, "")); o.Add(t[i + 2]); i += 2; continue; }
+				if (x.K == TK.Var && !x.T.StartsWith("@@") && !ctx.Vars.ContainsKey(x.T))
+					throw new SqlError(137, 2, 15, $"Must declare the scalar variable \"{x.T}\".");
 				if (x.K == TK.Var && x.T.StartsWith("@@"))
 				{
 					switch (x.T.ToUpperInvariant())
@@ -781,7 +813,7 @@ namespace SqlServerStandIn
 						case "SUBSTRING": rep = "SUBSTR(" + A(0) + "," + A(1) + "," + A(2) + ")"; break;
 						case "CONVERT":
 						case "TRY_CONVERT":
-							rep = CastTo(A(1), Tok.Join(args[0]).Trim()); break;
+							rep = CastTo(A(1), Tok.Join(args[0]).Trim(), args.Count > 2 ? A(2).Trim() : null); break;
 						case "CAST":
 						case "TRY_CAST":
 							{
@@ -817,17 +849,25 @@ namespace SqlServerStandIn
 
 		bool IsText(Tok x, Ctx ctx) => x != null && (x.K == TK.Str || (x.K == TK.Var && ctx.Vars.TryGetValue(x.T, out var v) && (v.Value is string || (v.Type != null && KindOf(v.Type).Kind == SqlKind.NVarChar && !string.IsNullOrEmpty(v.Type)))));
 
-		static string CastTo(string expr, string type)
+		static readonly Dictionary<string, string> DateStyles = new Dictionary<string, string>
 		{
-			var k = KindOf(type).Kind;
-			switch (k)
+			["112"] = "%Y%m%d", ["104"] = "%d.%m.%Y", ["23"] = "%Y-%m-%d", ["120"] = "%Y-%m-%d %H:%M:%S", ["121"] = "%Y-%m-%d %H:%M:%f", ["108"] = "%H:%M:%S",
+		};
+
+		static string CastTo(string expr, string type, string style = null)
+		{
+			var k = KindOf(type);
+			switch (k.Kind)
 			{
 				case SqlKind.Int: case SqlKind.BigInt: case SqlKind.Bit: return "CAST(" + expr + " AS INTEGER)";
 				case SqlKind.Float: case SqlKind.Decimal: return "CAST(" + expr + " AS REAL)";
 				case SqlKind.VarBinary: return "CAST(" + expr + " AS BLOB)";
 				case SqlKind.DateTime: return "(" + expr + ")";
-				default: return "CAST(" + expr + " AS TEXT)";
 			}
+			// a date in a style such as 112 (yyyymmdd); char(n)/varchar(n) cut the text to n
+			string text = style != null && DateStyles.TryGetValue(style, out var f) ? "strftime('" + f + "', " + expr + ")" : "CAST(" + expr + " AS TEXT)";
+			var len = Regex.Match(type, @"\(\s*(\d+)\s*\)");
+			return len.Success ? "SUBSTR(" + text + ", 1, " + len.Groups[1].Value + ")" : text;
 		}
 
 		/// <summary>SELECT TOP n ... becomes SELECT ... LIMIT n, at the end of that SELECT.</summary>
@@ -913,9 +953,41 @@ namespace SqlServerStandIn
 						case "GETDATE": case "GETUTCDATE": case "SYSDATETIME": hint = new ColumnInfo { Kind = SqlKind.DateTime }; break;
 					}
 				}
+				if (hint == null) hint = AggregateHint(item, t);
 				res.Add(hint);
 			}
 			return res;
+		}
+
+		/// <summary>SUM/MIN/MAX/AVG of a column keep the column's declared type, as in SQL Server.</summary>
+		ColumnInfo AggregateHint(List<Tok> item, List<Tok> t)
+		{
+			int a = item.FindIndex(x => x.IsAny("SUM", "MIN", "MAX", "AVG"));
+			if (a < 0 || a + 2 >= item.Count || !item[a + 1].Sym("(")) return null;
+			int close = Close(item, a + 1);
+			var arg = item.GetRange(a + 2, close - a - 2).Where(x => !x.Sym(".")).ToList();
+			if (arg.Count == 0 || arg.Count > 2 || arg.Any(x => x.K != TK.Word && x.K != TK.Ident)) return null;
+			string col = arg[arg.Count - 1].Name;
+			for (int i = 0; i + 1 < t.Count; i++)
+			{
+				if (!t[i].IsAny("FROM", "JOIN")) continue;
+				var table = t[i + 1];
+				int k = i + 1;
+				while (k + 2 < t.Count && t[k + 1].Sym(".")) { k += 2; table = t[k]; }
+				if (table.K != TK.Word && table.K != TK.Ident) continue;
+				using var cmd = C.CreateCommand();
+				cmd.CommandText = "SELECT type FROM pragma_table_info($t) WHERE name = $c COLLATE NOCASE";
+				cmd.Parameters.AddWithValue("$t", table.Name);
+				cmd.Parameters.AddWithValue("$c", col);
+				if (cmd.ExecuteScalar() is string type)
+				{
+					var k2 = KindOf(type);
+					if (k2.Kind == SqlKind.Bit || type.Equals("INTEGER", StringComparison.OrdinalIgnoreCase)) return null;
+					if (k2.Kind == SqlKind.Decimal && !item[a].Is("MIN") && !item[a].Is("MAX")) k2.Precision = 38;
+					return k2;
+				}
+			}
+			return null;
 		}
 
 		/// <summary>SELECT ... INTO T FROM ... becomes CREATE TABLE T AS SELECT ... FROM ...</summary>
@@ -923,10 +995,13 @@ namespace SqlServerStandIn
 		{
 			var (end, _) = SelectList(t, 1);
 			if (end >= t.Count || !t[end].Is("INTO")) return null;
-			var target = t[end + 1];
-			var res = new List<Tok> { Tok.Make("CREATE", TK.Word, ""), Tok.Make("TABLE"), target.WithPre(" "), Tok.Make("AS") };
+			int last = end + 1;
+			while (last + 2 < t.Count && t[last + 1].Sym(".")) last += 2;
+			var res = new List<Tok> { Tok.Make("CREATE", TK.Word, ""), Tok.Make("TABLE") };
+			res.AddRange(t.GetRange(end + 1, last - end).Select((x, k) => k == 0 ? x.WithPre(" ") : x));
+			res.Add(Tok.Make("AS"));
 			res.AddRange(t.Take(end).Select((x, k) => k == 0 ? x.WithPre(" ") : x));
-			res.AddRange(t.Skip(end + 2));
+			res.AddRange(t.Skip(last + 1));
 			return res;
 		}
 

@@ -256,17 +256,18 @@ namespace SqlServerStandIn
 			{
 				switch (type)
 				{
-					case 5: r.Byte(); engine.BeginTran(w, r.BVarChar()); break;
+					// transaction names come with their length in bytes
+					case 5: r.Byte(); engine.BeginTran(w, r.Unicode(r.Byte() / 2)); break;
 					case 7:
 					case 8:
 						{
-							string name = r.BVarChar();
+							string name = r.Unicode(r.Byte() / 2);
 							byte flags = r.Byte();
 							if (type == 7) engine.CommitTran(w); else engine.RollbackTran(w, name);
-							if ((flags & 1) != 0) { r.Byte(); engine.BeginTran(w, r.End ? "" : r.BVarChar()); }
+							if ((flags & 1) != 0) { r.Byte(); engine.BeginTran(w, r.End ? "" : r.Unicode(r.Byte() / 2)); }
 							break;
 						}
-					case 9: engine.SaveTran(r.BVarChar()); break;
+					case 9: engine.SaveTran(r.Unicode(r.Byte() / 2)); break;
 					default: break;
 				}
 				w.Done(0, 0, 0xFD);
