@@ -84,11 +84,8 @@ namespace Microsoft.Office.Interop.Excel
 
     public bool Saved { get; set; }
 
-    public bool IsClosed { get; private set; }
-
     public void Close(object SaveChanges, object Filename, object RouteWorkbook)
     {
-      IsClosed = true;
       owner.Remove(this);
     }
   }

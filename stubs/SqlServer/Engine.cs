@@ -47,6 +47,9 @@ namespace SqlServerStandIn
 		public SqliteConnection C;
 		public string Db = "master";
 		public string User = "sa";
+		/// <summary>Session id (@@SPID) and how to end the session, for KILL from another session.</summary>
+		public int Spid;
+		public static readonly System.Collections.Concurrent.ConcurrentDictionary<int, Action> Sessions = new System.Collections.Concurrent.ConcurrentDictionary<int, Action>();
 		int tranCount;
 		long tranId;
 		bool nocount;
@@ -313,6 +316,15 @@ namespace SqlServerStandIn
 				case "EXECUTE":
 					ExecStatement(t, ctx);
 					return;
+				case "KILL":
+					{
+						int spid = int.Parse(t[1].T, CultureInfo.InvariantCulture);
+						if (spid == Spid) throw new SqlError(6104, 1, 16, "Cannot use KILL to kill your own process.");
+						if (!Sessions.TryGetValue(spid, out var end)) throw new SqlError(6106, 1, 16, $"Process ID {spid} is not an active process ID.");
+						end();
+						Done(false, 0);
+						return;
+					}
 				case "TRUNCATE":
 					Query(new List<Tok> { Tok.Make("DELETE", TK.Word, ""), Tok.Make("FROM") }.Concat(t.Skip(2)).ToList(), ctx, "DELETE");
 					return;
@@ -790,7 +802,7 @@ namespace SqlServerStandIn
 						case "@@ROWCOUNT": o.Add(x.With(rowCount.ToString(CultureInfo.InvariantCulture))); continue;
 						case "@@TRANCOUNT": o.Add(x.With(tranCount.ToString(CultureInfo.InvariantCulture))); continue;
 						case "@@ERROR": o.Add(x.With("0")); continue;
-						case "@@SPID": o.Add(x.With("51")); continue;
+						case "@@SPID": o.Add(x.With(Spid.ToString(CultureInfo.InvariantCulture))); continue;
 						case "@@SERVERNAME": o.Add(x.With("'standin'")); continue;
 					}
 				}

@@ -56,7 +56,15 @@ namespace SqlServerStandIn
 		string loginDatabase = "master";
 		static readonly bool Trace = Environment.GetEnvironmentVariable("PREVIS_SQL_TRACE") == "1";
 
-		public Session(TcpClient c) { client = c; stream = c.GetStream(); }
+		static int lastSpid = 50;
+
+		public Session(TcpClient c)
+		{
+			client = c; stream = c.GetStream();
+			engine.Spid = Interlocked.Increment(ref lastSpid);
+			// KILL from another session ends this one as a lost connection: the socket is shut down
+			Engine.Sessions[engine.Spid] = () => { try { client.Client.Shutdown(SocketShutdown.Both); } catch { } };
+		}
 
 		public void Run()
 		{
@@ -94,6 +102,7 @@ namespace SqlServerStandIn
 			catch (Exception ex) { Console.WriteLine("session ended: " + ex); }
 			finally
 			{
+				Engine.Sessions.TryRemove(engine.Spid, out _);
 				engine.Dispose();
 				client.Close();
 			}
@@ -238,7 +247,9 @@ namespace SqlServerStandIn
 				}
 				if (missing != null)
 				{
-					w.Message(8178, 1, 16, $"The parameterized query '({decl}){stmt}' expects the parameter '{missing}', which was not supplied.");
+					// SQL Server cuts the query to its first 64 characters in this message
+					string query = "(" + decl + ")" + stmt;
+					w.Message(8178, 1, 16, $"The parameterized query '{query.Substring(0, Math.Min(64, query.Length))}' expects the parameter '{missing}', which was not supplied.");
 					w.Done(TdsWriter.DoneError, 0, 0xFF);
 				}
 				else engine.Batch(stmt ?? "", vars, w);

@@ -9,14 +9,28 @@ namespace ZenroVia
     /// </summary>
     public static class Vars
     {
+        private static DataRow _Settings, _Firma;
         /// <summary>
-        /// Row of the logged-in user in VUserSettings
+        /// Row of the logged-in user in VUserSettings, read on first use unless the program sets it
         /// </summary>
-        public static DataRow Settings;
+        public static DataRow Settings { get => _Settings ?? (_Settings = FirstRow("SELECT * FROM VUserSettings WHERE Id=@Id", new SqlVal("@Id", User.Id))); set => _Settings = value; }
         /// <summary>
-        /// Row of the company in Firma
+        /// Row of the company in Firma, read on first use unless the program sets it
         /// </summary>
-        public static DataRow Firma;
+        public static DataRow Firma { get => _Firma ?? (_Firma = FirstRow("SELECT * FROM Firma")); set => _Firma = value; }
+
+        /// <summary>
+        /// Reads on a connection of its own: DataADO reads Settings while it reconnects, and a read
+        /// through DataADO there would start another reconnect.
+        /// </summary>
+        private static DataRow FirstRow(string sql, params SqlVal[] param)
+        {
+            using (var conn = SqlConnectionService.New(WinApp.App.Data.ConnectionString))
+            {
+                DataTable dt = conn.ExecDt(sql, param);
+                return dt.Rows.Count > 0 ? dt.Rows[0] : null;
+            }
+        }
         /// <summary>
         /// Id and RedmineApiKey of the users
         /// </summary>
@@ -24,7 +38,12 @@ namespace ZenroVia
         public static List<Spolocnost> Spolocnosti = new List<Spolocnost>();
 
         public static string ProjectPrevisPath => Paths.SolutionPath + @"\Previs";
-        public static string ProjectPrevisLibPath => Paths.SolutionPath + @"\PrevisLib";
+        /// <summary>
+        /// Source folder of this library, the folder this file was compiled from: the install code
+        /// reads its .sql folders there and writes Install\ObjectsSqlGenerated.cs.
+        /// </summary>
+        public static string ProjectPrevisLibPath = System.IO.Path.GetDirectoryName(SourceFile());
+        static string SourceFile([System.Runtime.CompilerServices.CallerFilePath] string path = "") => path;
 
         /// <summary>
         /// Last SQL command and its parameters

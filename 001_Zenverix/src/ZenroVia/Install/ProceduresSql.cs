@@ -55,10 +55,10 @@ namespace ZenroVia.Install
 
 		public override void CreateEmptyObject(bool exists, string name)
 		{
-			// This creates a stub with an empty body so that later definitions can refer to the
-			// name. ALTER is used when the procedure already exists, which keeps its object id and
-			// granted permissions instead of dropping it.
-			Data.DAO.ExecVal(((exists ? "ALTER" : "CREATE") + @" PROCEDURE [dbo].[" + name + "] AS "));
+			// This creates a stub whose body only returns (SQL Server refuses an empty body) so that
+			// later definitions can refer to the name. ALTER is used when the procedure already
+			// exists, which keeps its object id and granted permissions instead of dropping it.
+			Data.DAO.ExecVal(((exists ? "ALTER" : "CREATE") + @" PROCEDURE [dbo].[" + name + "] AS RETURN"));
 		}
 
 		protected override string GetAllObjectsInDatabaseSql()

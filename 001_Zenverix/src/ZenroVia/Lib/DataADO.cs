@@ -177,8 +177,8 @@ namespace ZenroVia.Lib
 
     /// <summary>
     /// calledTimes limits recovery to one round: only the first call catches a lost connection,
-    /// reconnects and calls itself once more. A failure on that second call is wrapped as a
-    /// reconnect failure with the attempt count.
+    /// reconnects and calls itself once more. A lost connection on that second call is wrapped as
+    /// a reconnect failure with the attempt count; its other errors reach the caller as they are.
     /// </summary>
     private T Execute<T>(ExecuteDelegate<T> executeMethod, string sql, object[] param, bool log, int? timeout, int calledTimes = 0)
     {
@@ -191,8 +191,6 @@ namespace ZenroVia.Lib
         if (DataADO.ShowSqlCommands)
         {
           sqlCommand = AddToSqlCommandList(sql, param);
-          if (sqlCommand != null)
-            AddToSqlCommandList(Environment.TickCount - nTickCount, sqlCommand);
           Vars.SqlStatement = sql;
           Vars.SqlParameters = param;
         }
@@ -200,6 +198,8 @@ namespace ZenroVia.Lib
         try
         {
           T res = executeMethod(sql, param, timeout);
+          if (sqlCommand != null)
+            AddToSqlCommandList(Environment.TickCount - nTickCount, sqlCommand);
           if (App.IMainForm != null)
           {
             App.IMainForm.PanelConnectionError.Visible = false;
@@ -266,7 +266,9 @@ namespace ZenroVia.Lib
             // The panel is hidden and the flag reset before throwing, so the UI does not stay in
             // the reconnecting state.
             DataADO.ConnectionWorking = true;
-            throw new Exception($"Nepodarilo sa obnoviť spojenie so serverom (počet pokusov {ReconnectCount})", ex);
+            if (IsExceptionConnectionLost(ex))
+              throw new Exception($"Nepodarilo sa obnoviť spojenie so serverom (počet pokusov {ReconnectCount})", ex);
+            throw;
           }
           else {
             throw;

@@ -59,10 +59,10 @@ namespace ZenroVia.WinApp
                         for (int j = 0; j < dt.Rows.Count; j++)
                         {
                             DataGridViewCell c = grid.Rows[j].Cells[i];
-                            // Null and empty cells are skipped and stay DBNull, so the writers
-                            // later output an empty value for them.
+                            // Null and empty cells, and combo box cells holding 0 (nothing chosen),
+                            // are skipped and stay DBNull, so the writers output an empty value.
                             if (c.Value != null && c.Value.ToString().Length > 0)
-                                if ( grid.Columns[i].GetType() != typeof(DataGridViewComboBoxCell)  ||(grid.Columns[i].GetType() == typeof(DataGridViewComboBoxCell) && (int)c.Value != 0))
+                                if ( c.GetType() != typeof(DataGridViewComboBoxCell)  ||(c.GetType() == typeof(DataGridViewComboBoxCell) && (int)c.Value != 0))
                                 dt.Rows[j][i] = c.FormattedValue.ToString();
                         }
                     }

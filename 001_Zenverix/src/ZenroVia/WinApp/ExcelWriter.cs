@@ -27,11 +27,11 @@ namespace ZenroVia.WinApp
             writer.WriteStartElement("Workbook", ns);
             writer.WriteAttributeString("xmlns", "ss", null, ns);
             // Dates need a number format, otherwise Excel shows them as serial numbers.
-            writer.WriteStartElement("Styles", ns);
-            writer.WriteStartElement("Style", ns);
-            writer.WriteAttributeString("ID", ns, "DateTime");
-            writer.WriteStartElement("NumberFormat", ns);
-            writer.WriteAttributeString("Format", ns, "General Date");
+            writer.WriteStartElement("Styles");
+            writer.WriteStartElement("Style");
+            writer.WriteAttributeString("ss", "ID", ns, "DateTime");
+            writer.WriteStartElement("NumberFormat");
+            writer.WriteAttributeString("ss", "Format", ns, "General Date");
             writer.WriteEndElement();
             writer.WriteEndElement();
             writer.WriteEndElement();
@@ -45,9 +45,9 @@ namespace ZenroVia.WinApp
 
         public void WriteStartWorksheet(string name)
         {
-            writer.WriteStartElement("Worksheet", ns);
-            writer.WriteAttributeString("Name", ns, name);
-            writer.WriteStartElement("Table", ns);
+            writer.WriteStartElement("Worksheet");
+            writer.WriteAttributeString("ss", "Name", ns, name);
+            writer.WriteStartElement("Table");
         }
 
         public void WriteEndWorksheet()
@@ -58,7 +58,7 @@ namespace ZenroVia.WinApp
 
         public void WriteStartRow()
         {
-            writer.WriteStartElement("Row", ns);
+            writer.WriteStartElement("Row");
         }
 
         public void WriteEndRow()
@@ -79,7 +79,7 @@ namespace ZenroVia.WinApp
         {
             if (value == null || value == DBNull.Value)
             {
-                writer.WriteStartElement("Cell", ns);
+                writer.WriteStartElement("Cell");
                 writer.WriteEndElement();
             }
             else if (value is DateTime)
@@ -95,11 +95,11 @@ namespace ZenroVia.WinApp
 
         void WriteCell(string style, string type, string value)
         {
-            writer.WriteStartElement("Cell", ns);
+            writer.WriteStartElement("Cell");
             if (style != null)
-                writer.WriteAttributeString("StyleID", ns, style);
-            writer.WriteStartElement("Data", ns);
-            writer.WriteAttributeString("Type", ns, type);
+                writer.WriteAttributeString("ss", "StyleID", ns, style);
+            writer.WriteStartElement("Data");
+            writer.WriteAttributeString("ss", "Type", ns, type);
             writer.WriteString(value);
             writer.WriteEndElement();
             writer.WriteEndElement();
