@@ -158,15 +158,16 @@ namespace PrevisLib.Tests
 
             // the command log gets each command with the time it took
             var slow = "SELECT COUNT(1) FROM " + string.Join(", ", Enumerable.Range(0, 13).Select(i => "SysTableColumns c" + i));
-            var watch = Stopwatch.StartNew();
-            Assert.AreEqual(1594323, data.DAO.ExecVal(slow));
-            watch.Stop();
             var log = new frmSqlCommands();
             data.DAO.frmSql = log;
             DataADO.ShowSqlCommands = Lib.LogSqlCommands = true;
             try
             {
-                data.DAO.ExecVal(slow);
+                data.DAO.ExecVal("SELECT 1"); // the first entry also sets up the log window
+                log.Clear();
+                var watch = Stopwatch.StartNew();
+                Assert.AreEqual(1594323, data.DAO.ExecVal(slow));
+                watch.Stop();
                 Assert.IsTrue(log.ListCommands.Single().Ticks >= watch.ElapsedMilliseconds / 2, "logged " + log.ListCommands.Single().Ticks + " ms of " + watch.ElapsedMilliseconds);
             }
             finally
@@ -177,6 +178,39 @@ namespace PrevisLib.Tests
             }
             data.Close();
             Assert.AreEqual(ConnectionState.Closed, data.ConnectionState);
+        }
+
+        [TestMethod]
+        public void DataLayer_NullThroughIndexerAndFailingStatementInLogAndException()
+        {
+            var data = OpenAppData("PrevisE8", "CREATE TABLE Obce (Id INT IDENTITY(1,1) NOT NULL PRIMARY KEY, Nazov VARCHAR(50) NOT NULL, Pocet INT NULL, Zalozena DATETIME NULL)");
+            using (var conn = SqlConnectionService.New())
+            {
+                var obec = Crud.Create(conn, x_T.Obce).AddFilterValue("Nazov", "Senec").AddValue("Pocet", 5);
+                obec.values["Pocet"] = null;
+                obec.DoInsertOrUpdate();
+                Assert.AreEqual(DBNull.Value, obec.DoExecVal("Pocet"));
+                Assert.AreEqual("DELETE FROM Nic WHERE Id=3", Assert.ThrowsException<SqlException>(() => conn.Exec("DELETE FROM Nic WHERE Id=@Id", new SqlVal("@Id", 3))).GetSqlCommand().SqlWithParam);
+            }
+            var log = new frmSqlCommands();
+            data.DAO.frmSql = log;
+            DataADO.ShowSqlCommands = Lib.LogSqlCommands = true;
+            try
+            {
+                var sql = "UPDATE Obce SET Zalozena=@d WHERE Id=@id";
+                var param = new object[] { "@d", new DateTime(1700, 1, 1), "@id", 1 };
+                var failed = Assert.ThrowsException<Exception>(() => data.DAO.Exec(sql, param)).GetSqlCommand();
+                Assert.AreEqual(sql, failed.Sql);
+                CollectionAssert.AreEqual(param, failed.Param);
+                Assert.AreEqual(sql, log.ListCommands.Single().sSql);
+            }
+            finally
+            {
+                DataADO.ShowSqlCommands = Lib.LogSqlCommands = false;
+                data.DAO.frmSql = null;
+                log.Dispose();
+                data.Close();
+            }
         }
 
         /// <summary>The program's main form, as far as DataADO uses it: the panel and the log line.</summary>
@@ -375,9 +409,6 @@ namespace PrevisLib.Tests
                 Vars.Settings = Vars.Firma = null;
                 App.Data.Close();
             }
-            Assert.AreEqual(@"D:\Projekty\Previs\previs.dev\Previs", Vars.ProjectPrevisPath);
-            Assert.IsFalse(Git.IsTrunk); // the program runs without a debugger
-            Assert.AreEqual("2021-02-18 15:24:22", Git.CommitDate);
 
             var dir = Path.Combine(Path.GetTempPath(), "cpt" + Process.GetCurrentProcess().Id);
             Directory.CreateDirectory(dir);

@@ -187,16 +187,11 @@ namespace PrevisLib.Tests
             foreach (string t in new[] { "_obsolete_Stara", "_bkp_Firma_20200101", today }) Db.Exec("CREATE TABLE [" + t + "] ([Id] int)");
             ManageDatabase.DeleteUnusedTables();
             CollectionAssert.AreEqual(new[] { today }, BackupTables());
-        }
-
-        [TestMethod]
-        public void DeleteUnusedTables_OnlyDatedTables_DropsOldInOneBatch_AndRejectsOtherSuffix()
-        {
-            Connect("InstC4Dated");
+            // only dated tables: the old ones go in one batch
             string month = "_bkp_Dph_" + DateTime.Now.AddMonths(-11).ToString("yyyyMMdd");
             foreach (string t in new[] { "_bkp_Firma_20200101", "_obsolete_Dph_20210101", month }) Db.Exec("CREATE TABLE [" + t + "] ([Id] int)");
             ManageDatabase.DeleteUnusedTables();
-            CollectionAssert.AreEqual(new[] { month }, BackupTables());
+            CollectionAssert.AreEqual(new[] { month, today }, BackupTables());
             Db.Exec("CREATE TABLE [_bkp_Dph_x] ([Id] int)");
             Assert.ThrowsException<ArgumentOutOfRangeException>(() => ManageDatabase.DeleteUnusedTables());
         }

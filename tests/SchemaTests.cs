@@ -17,11 +17,7 @@ namespace PrevisLib.Tests
         public void C1_ColumnsOfTable_InTableOrder()
         {
             CollectionAssert.AreEqual(new[] { "Id", "Nazov", "TimeStamp", "Ok" }, Sql.GetColumnsOrderByOrdinal(x_T.ZdrojVyuz));
-        }
-
-        [TestMethod]
-        public void GetColumns_FollowsDefinitionOrder_AndBothLeaveOutExcluded()
-        {
+            // GetColumns follows the definition order; both leave out the excluded columns
             CollectionAssert.AreEqual(new[] { "Id", "Nazov", "Ok", "TimeStamp" }, Sql.GetColumns(x_TV.ZdrojVyuz));
             CollectionAssert.AreEqual(new[] { "Nazov", "Ok" }, Sql.GetColumns(x_T.ZdrojVyuz, "Id", "TimeStamp"));
             CollectionAssert.AreEqual(new[] { "Nazov", "TimeStamp" }, Sql.GetColumnsOrderByOrdinal(x_TV.ZdrojVyuz, "Id", "Ok"));
@@ -32,6 +28,7 @@ namespace PrevisLib.Tests
         {
             SqlDefinitions.Values nazov = Sql.GetColumn("ZdrojVyuz.Nazov");
             Assert.AreSame(Sql.GetColumn(x_T.ZdrojVyuz, "Nazov"), nazov);
+            Assert.AreSame(Sql.GetColumn(x_TV.VDocRightsDef, Zenverix.x_C.VDocRightsDef.FennovelCode), Sql.GetColumn(Zenverix.rennoDor.VDocRightsDef.FennovelCode));
             Assert.AreEqual(19, nazov.CharacterMaximumLength);
             Assert.AreEqual(typeof(string), Sql.GetColumnType(x_T.ZdrojVyuz, "Nazov"));
             Assert.AreEqual(SqlType.sqlmoney, Sql.GetColumnSqlDataType(x_T.ZdrRocUdaje, "ZostCena"));

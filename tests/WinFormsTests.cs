@@ -72,8 +72,8 @@ namespace PrevisLib.Tests
         static DataTable Table()
         {
             var dt = new DataTable();
-            dt.Columns.Add("X"); dt.Columns.Add("Počet", typeof(int)); dt.Columns.Add("Dátum", typeof(DateTime));
-            dt.Rows.Add("a<b", 1, new DateTime(2024, 5, 6)); dt.Rows.Add(null, 2, DBNull.Value);
+            dt.Columns.Add("X&Y"); dt.Columns.Add("Počet", typeof(int)); dt.Columns.Add("Dátum", typeof(DateTime));
+            dt.Rows.Add("a<b & c", 1, new DateTime(2024, 5, 6)); dt.Rows.Add(null, 2, DBNull.Value);
             return dt;
         }
 
@@ -202,7 +202,7 @@ namespace PrevisLib.Tests
                             XL.Application excel = XL.Application.Running.Last();
                             XL.Worksheet sheet = excel.Workbooks[1].Worksheets[0];
                             Assert.IsTrue(excel.Visible);
-                            CollectionAssert.AreEqual(new object[,] { { "X", "Počet", "Dátum" }, { "a<b", 1, new DateTime(2024, 5, 6) }, { null, 2, null } },
+                            CollectionAssert.AreEqual(new object[,] { { "X&Y", "Počet", "Dátum" }, { "a<b & c", 1, new DateTime(2024, 5, 6) }, { null, 2, null } },
                                 (object[,])sheet.Range["A1", "C3"].Value2);
                             Excel.CloseExcel(excel, excel.Workbooks[1], sheet);
                             Assert.IsTrue(excel.HasQuit);
@@ -210,12 +210,16 @@ namespace PrevisLib.Tests
                         else if (type == 2)
                         {
                             string xml = File.ReadAllText(user.Path);
-                            StringAssert.Contains(xml, "<Data ss:Type=\"String\">a&lt;b</Data>");
+                            StringAssert.Contains(xml, "<Data ss:Type=\"String\">a&lt;b &amp; c</Data>");
                             StringAssert.Contains(xml, "<Data ss:Type=\"Number\">2</Data>");
                             StringAssert.Contains(xml, "<Data ss:Type=\"DateTime\">2024-05-06T00:00:00.000</Data>");
                         }
                         else
-                            StringAssert.StartsWith(File.ReadAllText(user.Path), "<Table border=0><TR><TD>X</TD><TD>Počet</TD><TD>Dátum</TD></TR><TR><TD>a<b</TD><TD>1</TD>");
+                        {
+                            string html = File.ReadAllText(user.Path);
+                            StringAssert.StartsWith(html, "<Table border=0><TR><TD>X&amp;Y</TD>");
+                            StringAssert.Contains(html, "</TR><TR><TD>a&lt;b &amp; c</TD><TD>1</TD>");
+                        }
                     }
             }
             finally { Directory.Delete(dir, true); }
@@ -374,20 +378,16 @@ namespace PrevisLib.Tests
             var msg = new Message();
             Assert.IsTrue(glass.PreProcessMessage(ref msg));
 
-            using (var form = new Form())
-            {
-                var browser = new PrevisLocalClientInstaller.PlainWebBrowser();
-                form.Controls.Add(browser);
-                form.Show();
-                // Mono's WebBrowser has no document engine: Document stays null there.
-                if (Type.GetType("Mono.Runtime") != null)
-                    Assert.ThrowsException<NullReferenceException>(() => browser.DocumentTextSet("<p>Inštalácia</p>"));
-                else
+            // Mono's WebBrowser has no document engine: the browser part runs only where one exists.
+            if (Type.GetType("Mono.Runtime") == null)
+                using (var form = new Form())
                 {
+                    var browser = new PrevisLocalClientInstaller.PlainWebBrowser();
+                    form.Controls.Add(browser);
+                    form.Show();
                     browser.DocumentTextSet("<p>Inštalácia</p>");
                     StringAssert.Contains(browser.DocumentText, "Inštalácia");
                 }
-            }
         }
     }
 }

@@ -411,7 +411,6 @@ CREATE TABLE IF NOT EXISTS sys.objects (object_id INT, name NVARCHAR(128) COLLAT
 CREATE TABLE IF NOT EXISTS sys.sql_modules (object_id INT, definition NVARCHAR(-1));
 CREATE TABLE IF NOT EXISTS sys.triggers (object_id INT, name NVARCHAR(128) COLLATE NOCASE, parent_class INT, parent_id INT, type NVARCHAR(2), type_desc NVARCHAR(60), create_date DATETIME, modify_date DATETIME, is_disabled BIT);
 CREATE TABLE IF NOT EXISTS sys.tables (object_id INT, name NVARCHAR(128) COLLATE NOCASE, schema_id INT, type NVARCHAR(2), type_desc NVARCHAR(60), create_date DATETIME);
-CREATE TABLE IF NOT EXISTS sys.views (object_id INT, name NVARCHAR(128) COLLATE NOCASE, schema_id INT, type NVARCHAR(2), type_desc NVARCHAR(60), create_date DATETIME);
 CREATE TABLE IF NOT EXISTS sys.procedures (object_id INT, name NVARCHAR(128) COLLATE NOCASE, schema_id INT, type NVARCHAR(2), type_desc NVARCHAR(60), create_date DATETIME);
 CREATE TABLE IF NOT EXISTS sys.schemas (schema_id INT, name NVARCHAR(128) COLLATE NOCASE);
 CREATE TABLE IF NOT EXISTS sys.columns (object_id INT, name NVARCHAR(128) COLLATE NOCASE, column_id INT, is_nullable BIT, is_identity BIT);
@@ -423,8 +422,6 @@ CREATE TABLE IF NOT EXISTS sys.sysusers (db NVARCHAR(128) COLLATE NOCASE, uid IN
 CREATE TABLE IF NOT EXISTS sys.database_principals (principal_id INT, name NVARCHAR(128) COLLATE NOCASE, type NVARCHAR(1), type_desc NVARCHAR(60));
 CREATE TABLE IF NOT EXISTS INFORMATION_SCHEMA.TABLES (TABLE_CATALOG NVARCHAR(128), TABLE_SCHEMA NVARCHAR(128), TABLE_NAME NVARCHAR(128) COLLATE NOCASE, TABLE_TYPE VARCHAR(10));
 CREATE TABLE IF NOT EXISTS INFORMATION_SCHEMA.COLUMNS (TABLE_CATALOG NVARCHAR(128), TABLE_SCHEMA NVARCHAR(128), TABLE_NAME NVARCHAR(128) COLLATE NOCASE, COLUMN_NAME NVARCHAR(128) COLLATE NOCASE, ORDINAL_POSITION INT, COLUMN_DEFAULT NVARCHAR(4000), IS_NULLABLE VARCHAR(3), DATA_TYPE NVARCHAR(128), CHARACTER_MAXIMUM_LENGTH INT, NUMERIC_PRECISION TINYINT, NUMERIC_SCALE INT, COLLATION_NAME NVARCHAR(128));
-CREATE TABLE IF NOT EXISTS INFORMATION_SCHEMA.VIEWS (TABLE_CATALOG NVARCHAR(128), TABLE_SCHEMA NVARCHAR(128), TABLE_NAME NVARCHAR(128) COLLATE NOCASE, VIEW_DEFINITION NVARCHAR(4000));
-CREATE TABLE IF NOT EXISTS INFORMATION_SCHEMA.ROUTINES (ROUTINE_CATALOG NVARCHAR(128), ROUTINE_SCHEMA NVARCHAR(128), ROUTINE_NAME NVARCHAR(128) COLLATE NOCASE, ROUTINE_TYPE NVARCHAR(20), ROUTINE_DEFINITION NVARCHAR(4000));
 ";
 
 		static readonly Dictionary<string, string> TypeDesc = new Dictionary<string, string>
@@ -437,8 +434,8 @@ CREATE TABLE IF NOT EXISTS INFORMATION_SCHEMA.ROUTINES (ROUTINE_CATALOG NVARCHAR
 		void BuildCatalog()
 		{
 			Run(C, CatalogDdl);
-			foreach (var tb in new[] { "sys.objects", "sys.sql_modules", "sys.triggers", "sys.tables", "sys.views", "sys.procedures", "sys.schemas", "sys.columns", "sys.indexes", "sys.index_columns", "sys.databases", "sys.database_principals", "sys.syslogins", "sys.sysusers",
-				"INFORMATION_SCHEMA.TABLES", "INFORMATION_SCHEMA.COLUMNS", "INFORMATION_SCHEMA.VIEWS", "INFORMATION_SCHEMA.ROUTINES" })
+			foreach (var tb in new[] { "sys.objects", "sys.sql_modules", "sys.triggers", "sys.tables", "sys.procedures", "sys.schemas", "sys.columns", "sys.indexes", "sys.index_columns", "sys.databases", "sys.database_principals", "sys.syslogins", "sys.sysusers",
+				"INFORMATION_SCHEMA.TABLES", "INFORMATION_SCHEMA.COLUMNS" })
 				Run(C, "DELETE FROM " + tb);
 			var tables = new List<(long id, string name, string created)>();
 			using (var cmd = C.CreateCommand())
@@ -533,15 +530,8 @@ CREATE TABLE IF NOT EXISTS INFORMATION_SCHEMA.ROUTINES (ROUTINE_CATALOG NVARCHAR
 				Ins("INSERT INTO sys.objects VALUES ($0, $1, 1, $2, $3, $4, $5, $5, 0)", mo.id, mo.name, parent, mo.type, TypeDesc.TryGetValue(mo.type, out var d) ? d : mo.type, mo.created);
 				if (mo.type is "TR" or "P" or "FN" or "IF" or "TF" or "V") Ins("INSERT INTO sys.sql_modules VALUES ($0, $1)", mo.id, mo.def);
 				if (mo.type == "TR") Ins("INSERT INTO sys.triggers VALUES ($0, $1, 1, $2, 'TR', 'SQL_TRIGGER', $3, $3, 0)", mo.id, mo.name, parent, mo.created);
-				if (mo.type == "V")
-				{
-					Ins("INSERT INTO sys.views VALUES ($0, $1, 1, 'V', 'VIEW', $2)", mo.id, mo.name, mo.created);
-					Ins("INSERT INTO INFORMATION_SCHEMA.TABLES VALUES ($0, 'dbo', $1, 'VIEW')", Db, mo.name);
-					Ins("INSERT INTO INFORMATION_SCHEMA.VIEWS VALUES ($0, 'dbo', $1, $2)", Db, mo.name, mo.def.Length > 4000 ? null : mo.def);
-				}
+				if (mo.type == "V") Ins("INSERT INTO INFORMATION_SCHEMA.TABLES VALUES ($0, 'dbo', $1, 'VIEW')", Db, mo.name);
 				if (mo.type == "P") Ins("INSERT INTO sys.procedures VALUES ($0, $1, 1, 'P', 'SQL_STORED_PROCEDURE', $2)", mo.id, mo.name, mo.created);
-				if (mo.type is "P" or "FN" or "IF" or "TF")
-					Ins("INSERT INTO INFORMATION_SCHEMA.ROUTINES VALUES ($0, 'dbo', $1, $2, $3)", Db, mo.name, mo.type == "P" ? "PROCEDURE" : "FUNCTION", mo.def.Length > 4000 ? mo.def.Substring(0, 4000) : mo.def);
 			}
 			var dbs = Store.Databases();
 			for (int i = 0; i < dbs.Count; i++) Ins("INSERT INTO sys.databases VALUES ($0, $1, 0, 'ONLINE')", i + 1, dbs[i]);

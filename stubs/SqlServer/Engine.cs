@@ -89,7 +89,6 @@ namespace SqlServerStandIn
 		void RegisterFunctions(SqliteConnection c)
 		{
 			c.CreateFunction("scope_identity", () => scopeIdentity, false);
-			c.CreateFunction("newid", () => Guid.NewGuid().ToString().ToUpperInvariant(), false);
 			c.CreateFunction("host_name", () => Environment.MachineName, false);
 			c.CreateFunction("db_name", () => Db, false);
 			c.CreateFunction("suser_sname", () => User, false);
@@ -148,24 +147,9 @@ namespace SqlServerStandIn
 		{
 			if (tranCount == 0) throw new SqlError(3903, 1, 16, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
 			catalogKey = null;
-			if (!string.IsNullOrEmpty(name) && savepoints.Contains(name))
-			{
-				Run(C, "ROLLBACK TO \"" + name + "\"");
-				return;
-			}
 			Run(C, "ROLLBACK");
 			tranCount = 0;
-			savepoints.Clear();
 			w.EnvChangeBytes(10, new byte[0], BitConverter.GetBytes(tranId));
-		}
-
-		readonly HashSet<string> savepoints = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-
-		public void SaveTran(string name)
-		{
-			if (tranCount == 0) throw new SqlError(628, 1, 16, "Cannot issue SAVE TRANSACTION when there is no active transaction.");
-			Run(C, "SAVEPOINT \"" + name + "\"");
-			savepoints.Add(name);
 		}
 
 		#endregion
@@ -302,13 +286,8 @@ namespace SqlServerStandIn
 					RollbackTran(w, t.Count > 2 ? t[2].Name : "");
 					Done(false, 0);
 					return;
-				case "SAVE":
-					SaveTran(t.Count > 2 ? t[2].Name : "");
-					Done(false, 0);
-					return;
 				case "GRANT":
 				case "DENY":
-				case "REVOKE":
 					KeepText("PERMISSION", null, null, s.Source);
 					Done(false, 0);
 					return;
@@ -665,9 +644,6 @@ namespace SqlServerStandIn
 				case "sp_rename":
 					Rename(Convert.ToString(args[0].value), Convert.ToString(args[1].value), args.Count > 2 ? Convert.ToString(args[2].value) : null);
 					return;
-				case "sp_addrolemember":
-					KeepText("PERMISSION", null, null, Tok.Join(t));
-					return;
 			}
 			RunProcedure(proc, args);
 		}
@@ -736,9 +712,6 @@ namespace SqlServerStandIn
 			throw new SqlError(102, 1, 15, "Incorrect syntax near ')'.");
 		}
 
-		static readonly HashSet<string> TableHints = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
-		{ "NOLOCK", "ROWLOCK", "UPDLOCK", "HOLDLOCK", "READPAST", "TABLOCK", "TABLOCKX", "XLOCK", "PAGLOCK", "READUNCOMMITTED", "READCOMMITTED", "SERIALIZABLE", "INDEX", "NOWAIT" };
-
 		const string Now = "strftime('%Y-%m-%d %H:%M:%f','now','localtime')";
 
 		/// <summary>The T-SQL forms the project sends, in SQLite's words.</summary>
@@ -779,17 +752,7 @@ namespace SqlServerStandIn
 						}
 					}
 				}
-				if (x.K == TK.Word && x.IsAny("CLUSTERED", "NONCLUSTERED", "ROWGUIDCOL")) continue;
 				if (x.Is("NOT") && next != null && next.Is("FOR") && i + 2 < t.Count && t[i + 2].Is("REPLICATION")) { i += 2; continue; }
-				if (x.Is("ON") && next != null && next.Name.Equals("PRIMARY", StringComparison.OrdinalIgnoreCase) && (i + 2 >= t.Count || !t[i + 2].Sym("."))) { i++; continue; }
-				if (x.Is("TEXTIMAGE_ON") && next != null) { i++; continue; }
-				if (x.Is("WITH") && next != null && next.Sym("("))
-				{
-					int close = Close(t, i + 1);
-					var inner = t.GetRange(i + 2, close - i - 2);
-					if (inner.Count > 0 && (TableHints.Contains(inner[0].T) || inner.Any(y => y.Sym("=")))) { i = close; continue; }
-				}
-				if (x.Is("INCLUDE") && next != null && next.Sym("(")) { i = Close(t, i + 1); continue; }
 				if (x.Is("COLLATE") && next != null) { o.Add(x); o.Add(Tok.Make("NOCASE")); i++; continue; }
 				if (x.Sym("(") && next != null && next.Is("MAX") && i + 2 < t.Count && t[i + 2].Sym(")")) { o.Add(x); o.Add(Tok.Make("-1", TK.Num, "")); o.Add(t[i + 2]); i += 2; continue; }
 				if (x.K == TK.Var && !x.T.StartsWith("@@") && !ctx.Vars.ContainsKey(x.T))
@@ -801,9 +764,7 @@ namespace SqlServerStandIn
 						case "@@IDENTITY": o.Add(x.With("scope_identity()")); continue;
 						case "@@ROWCOUNT": o.Add(x.With(rowCount.ToString(CultureInfo.InvariantCulture))); continue;
 						case "@@TRANCOUNT": o.Add(x.With(tranCount.ToString(CultureInfo.InvariantCulture))); continue;
-						case "@@ERROR": o.Add(x.With("0")); continue;
 						case "@@SPID": o.Add(x.With(Spid.ToString(CultureInfo.InvariantCulture))); continue;
-						case "@@SERVERNAME": o.Add(x.With("'standin'")); continue;
 					}
 				}
 				if (x.IsAny("CURRENT_TIMESTAMP")) { o.Add(x.With("(" + Now + ")")); continue; }
@@ -816,18 +777,14 @@ namespace SqlServerStandIn
 					string rep = null;
 					switch (x.T.ToUpperInvariant())
 					{
-						case "GETDATE": case "SYSDATETIME": rep = "(" + Now + ")"; break;
-						case "GETUTCDATE": case "SYSUTCDATETIME": rep = "(strftime('%Y-%m-%d %H:%M:%f','now'))"; break;
+						case "GETDATE": rep = "(" + Now + ")"; break;
 						case "ISNULL": rep = "IFNULL(" + A(0) + "," + A(1) + ")"; break;
-						case "DATALENGTH": rep = "LENGTH(" + A(0) + ")"; break;
 						case "LEFT": rep = "SUBSTR(" + A(0) + ",1," + A(1) + ")"; break;
 						case "RIGHT": rep = "SUBSTR(" + A(0) + ",-(" + A(1) + "))"; break;
 						case "SUBSTRING": rep = "SUBSTR(" + A(0) + "," + A(1) + "," + A(2) + ")"; break;
 						case "CONVERT":
-						case "TRY_CONVERT":
 							rep = CastTo(A(1), Tok.Join(args[0]).Trim(), args.Count > 2 ? A(2).Trim() : null); break;
 						case "CAST":
-						case "TRY_CAST":
 							{
 								var a = args[0];
 								int asAt = a.FindLastIndex(y => y.Is("AS"));
@@ -946,14 +903,14 @@ namespace SqlServerStandIn
 					if (i + 1 >= item.Count || !item[i + 1].Sym("(") || x.K != TK.Word) continue;
 					switch (x.T.ToUpperInvariant())
 					{
-						case "CONVERT": case "TRY_CONVERT":
+						case "CONVERT":
 							{
 								int c = Close(item, i + 1);
 								var a = SplitTop(item, i + 2, c);
 								hint = KindOf(Tok.Join(a[0]));
 								break;
 							}
-						case "CAST": case "TRY_CAST":
+						case "CAST":
 							{
 								int c = Close(item, i + 1);
 								int asAt = item.FindLastIndex(c, c - i, y => y.Is("AS"));
@@ -962,7 +919,7 @@ namespace SqlServerStandIn
 							}
 						case "COUNT": hint = new ColumnInfo { Kind = SqlKind.Int }; break;
 						case "COUNT_BIG": hint = new ColumnInfo { Kind = SqlKind.BigInt }; break;
-						case "GETDATE": case "GETUTCDATE": case "SYSDATETIME": hint = new ColumnInfo { Kind = SqlKind.DateTime }; break;
+						case "GETDATE": hint = new ColumnInfo { Kind = SqlKind.DateTime }; break;
 					}
 				}
 				if (hint == null) hint = AggregateHint(item, t);

@@ -116,8 +116,8 @@ namespace SqlServerStandIn
 		static readonly HashSet<string> Starts = new HashSet<string>(StringComparer.OrdinalIgnoreCase)
 		{
 			"SELECT", "INSERT", "UPDATE", "DELETE", "CREATE", "ALTER", "DROP", "IF", "ELSE", "BEGIN", "END",
-			"DECLARE", "SET", "USE", "GRANT", "DENY", "REVOKE", "EXEC", "EXECUTE", "WHILE", "RETURN", "PRINT",
-			"TRUNCATE", "COMMIT", "ROLLBACK", "SAVE", "MERGE", "RAISERROR", "THROW",
+			"DECLARE", "SET", "USE", "GRANT", "DENY", "EXEC", "EXECUTE", "WHILE", "RETURN", "PRINT",
+			"TRUNCATE", "COMMIT", "ROLLBACK", "MERGE", "RAISERROR", "THROW",
 		};
 		static readonly string[] Modules = { "TRIGGER", "PROCEDURE", "PROC", "FUNCTION", "VIEW" };
 
@@ -203,7 +203,7 @@ namespace SqlServerStandIn
 			bool seenValues = false, seenSelect = false, seenSet = false, seenTo = false;
 			string h = head?.T.ToUpperInvariant() ?? "";
 			bool alterTable = h == "ALTER" && (At(k)?.Is("TABLE") ?? false);
-			bool grant = h == "GRANT" || h == "DENY" || h == "REVOKE";
+			bool grant = h == "GRANT" || h == "DENY";
 			bool cte = h == "WITH";
 			while (i < t.Count)
 			{

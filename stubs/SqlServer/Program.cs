@@ -278,7 +278,6 @@ namespace SqlServerStandIn
 							if ((flags & 1) != 0) { r.Byte(); engine.BeginTran(w, r.End ? "" : r.Unicode(r.Byte() / 2)); }
 							break;
 						}
-					case 9: engine.SaveTran(r.Unicode(r.Byte() / 2)); break;
 					default: break;
 				}
 				w.Done(0, 0, 0xFD);

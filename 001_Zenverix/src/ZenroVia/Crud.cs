@@ -43,9 +43,7 @@ namespace ZenroVia
       public object this[string columnname]
       {
         get { return this[FindValue(columnname)].Value; }
-        // The setter stores the raw value, so assigning null here does not become DBNull as it
-        // does in the constructor.
-        set { this[FindValue(columnname)].Value = value; }
+        set { this[FindValue(columnname)].Value = value ?? DBNull.Value; }
       }
       private int FindValue(string columnname)
       {

@@ -2,6 +2,7 @@ using ZenroVia.WinApp;
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 #pragma warning disable CA2100 // Review SQL queries for security vulnerabilities
 
 namespace ZenroVia {
@@ -130,7 +131,8 @@ namespace ZenroVia {
                 }
 
                 return executeMethod(sql, param);
-            } catch (Exception) {
+            } catch (Exception ex) {
+                ex.Data[SQLEXCEPTIONDATA] = new Lib.DataADO.SqlExceptionData(sql, param.SelectMany(p => new object[] { p.Name, p.Value }).ToArray());
                 var rethrow = true;
                 if (rethrow) {
                     throw;

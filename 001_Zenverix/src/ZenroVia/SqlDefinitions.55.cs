@@ -327,15 +327,15 @@ public partial class SqlDefinitions
 	/// Column definitions of VDocRightsDef. There is no 'Id' and no 'TimeStamp' entry, so code that
 	/// expects every view to have those columns gets no match here. All id columns are nullable
 	/// except none, while the bit columns 'GrantOrDeny' and 'UnderStructure' are the only ones
-	/// marked not nullable. 'BsoftCode' is a non-nullable varchar of length 50.
+	/// marked not nullable. 'FennovelCode' is a non-nullable varchar of length 50.
 	/// </summary>
 	private static void SetVDocRightsDef(Dictionary<Zenverix.x_TV, Dictionary<string, SqlDefinitions.Values>> dtData)
 	{
 		// Positions run from 1 to 12 with no gaps.
 		var dt = new Dictionary<string, SqlDefinitions.Values>();
 
-		// 'BsoftCode' (varchar, default=((50)))
-		dt.Add("BsoftCode",
+		// 'FennovelCode' (varchar, default=((50)))
+		dt.Add("FennovelCode",
 			new SqlDefinitions.Values(false, typeof(string), SqlDefinitions.SqlType.sqlvarchar, 50, null, null, 9, false));
 
 		// 'DocDbRoles_Id' (int, null, default=10)

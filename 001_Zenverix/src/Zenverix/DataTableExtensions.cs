@@ -437,10 +437,10 @@ namespace Zenverix
 				string columns = "";
 				for (int j = 0; j < dt.Columns.Count; j++)
 				{
-					columns += (columns.Length == 0 ? "" : delimiterColumns) + dt.Rows[i][j]?.ToString();
+					columns += (j == 0 ? "" : delimiterColumns) + dt.Rows[i][j]?.ToString();
 				}
 
-				s += (s.Length == 0 ? "" : delimiterRows) + columns;
+				s += (i == 0 ? "" : delimiterRows) + columns;
 			}
 
 			return s;
@@ -491,8 +491,7 @@ namespace Zenverix
 			DataRow drNew = dt.NewRow();
 			drNew.ItemArray = dr.ItemArray;
 			dt.Rows.Remove(dr);
-			// newIndex -1 puts the row last (Count - 1 put it before the last); any other value is the
-			// new position (it was always put first).
+			// newIndex -1 puts the row last; any other value is the new position.
 			dt.Rows.InsertAt(drNew, newIndex == -1 ? dt.Rows.Count : newIndex);
 		}
 
@@ -654,8 +653,12 @@ namespace Zenverix
 			foreach (string table in tables)
 			{
 				DataTable dt = ds.Tables[table];
-				// Relations are cleared first because a table that still takes part in a relation
-				// cannot be removed from the DataSet.
+				// Relations and their foreign-key constraints are cleared first because a table that
+				// still takes part in a relation or a foreign key cannot be removed from the DataSet.
+				foreach (DataRelationCollection relations in new[] { dt.ChildRelations, dt.ParentRelations })
+					foreach (DataRelation dr in relations)
+						if (dr.ChildKeyConstraint != null)
+							dr.ChildTable.Constraints.Remove(dr.ChildKeyConstraint);
 				dt.ChildRelations.Clear();
 				dt.ParentRelations.Clear();
 				ds.Tables.Remove(dt);

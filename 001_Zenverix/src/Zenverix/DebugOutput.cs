@@ -199,8 +199,8 @@ namespace Zenverix
                 int frameIndex = -1;
                 string filename = "";
                 // Frames from the files Debug and DebugOutput are skipped, so FILENAME, METHOD and
-                // LINE point at the first caller outside them (DebugOutput itself was reported).
-                // Without PDB line info the file name is null.
+                // LINE point at the first caller outside them. Without PDB line info the file name
+                // is null.
                 do
                 {
                     ++frameIndex;

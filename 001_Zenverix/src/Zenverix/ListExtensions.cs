@@ -284,7 +284,7 @@ namespace Zenverix
                 if (listLong[j].Equals(listShort[0]))
                 {
                     // A match too close to the end to hold all of listShort ends the search, keeping
-                    // an earlier matched run (it returned false).
+                    // an earlier matched run.
                     if (listLong.Count - j < listShort.Count) return IsSubset;
 
                     bool IsEqual = true;
@@ -319,8 +319,8 @@ namespace Zenverix
         public static T Average<T>(this List<T> list)
         {
             decimal? avg = null;
-            // Elements are converted to decimal (unboxing through object to decimal? threw for
-            // every T but decimal); null elements are skipped; non-numeric T throws before any work.
+            // Elements are converted to decimal; null elements are skipped; non-numeric T throws
+            // before any work.
             if (typeof(T).IsNumeric()) avg = list.Average(x => x == null ? null : (decimal?)Convert.ToDecimal(x));
             else throw new Exception("has to be numeric");
 

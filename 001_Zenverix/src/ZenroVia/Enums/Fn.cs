@@ -18,7 +18,7 @@ namespace ZenroVia.Enums {
         /// <param name="theEnum"></param>
         /// <returns></returns>
         public static bool TryParse<T>(string enumValueString, out T theEnum, bool ignoreCase = constIgnoreCase) {
-            // ignoruj velkost pismen, ak ignoreCase (it was ignored always, whatever ignoreCase said)
+            // ignoruj velkost pismen, ak ignoreCase
             foreach (string enumName in System.Enum.GetNames(typeof(T))) {
                 if (enumName.Equals(enumValueString,
                      ignoreCase ? StringComparison.CurrentCultureIgnoreCase : StringComparison.CurrentCulture)) {

@@ -10,8 +10,9 @@ namespace ZenroVia.Fn
     public class Data
     {
         /// <summary>
-        /// Relations that point to the table in either direction are removed first, because a table
-        /// that is still in a relation cannot be removed from the DataSet.
+        /// Relations that point to the table in either direction are removed first, with their
+        /// foreign-key constraints, because a table that is still in a relation or a foreign key
+        /// cannot be removed from the DataSet.
         /// </summary>
         public static void DatasetTableRemove(DataSet DS, DataTable Table)
         {
@@ -26,6 +27,8 @@ namespace ZenroVia.Fn
 
             for (int i = 0; i < drs.Count; i++)
             {
+                if (drs[i].ChildKeyConstraint != null)
+                    drs[i].ChildTable.Constraints.Remove(drs[i].ChildKeyConstraint);
                 DS.Relations.Remove(drs[i]);
             }
             DS.Tables.Remove(Table);
@@ -230,9 +233,12 @@ namespace ZenroVia.Fn
             }
 
             ZenroVia.Fn.Data.SortDataTable(clone, sort);
-            // The sorted values go back into the given rows in order (the sorted clone was dropped).
+            // The sorted values go back into the given rows in order, with the constraints held off
+            // until all are written, so a primary key does not clash midway.
+            drs[0].Table.BeginLoadData();
             for (int i = 0; i < drs.Length; i++)
                 drs[i].ItemArray = clone.Rows[i].ItemArray;
+            drs[0].Table.EndLoadData();
         }
 
         public static void SortDataTable(DataTable dt, string sort)

@@ -545,7 +545,7 @@ namespace ZenroVia.Fn
                 // The buffer size is set to the text length, with a minimum of 1 because
                 // StreamWriter rejects a size of 0. A null text throws here and comes back
                 // wrapped.
-                // overwrite replaces the file's text, otherwise the text is appended (it always appended).
+                // overwrite replaces the file's text, otherwise the text is appended.
                 using (StreamWriter sw = new StreamWriter(path, !overwrite, code, (text.Length == 0) ? 1 : text.Length))
                 {
                     sw.Write(text);
@@ -580,7 +580,7 @@ namespace ZenroVia.Fn
         public static Encoding FileGetEncoding(string path)
         {
             // The encoding is detected from a byte-order mark only once the reader reads, so Peek
-            // reads first (without it CurrentEncoding was always the UTF-8 default).
+            // reads first.
             System.IO.StreamReader s = new StreamReader(path, true);
             s.Peek();
             Encoding retVal = s.CurrentEncoding;

@@ -247,8 +247,7 @@ namespace ZenroVia.Fn
 
                     // This keeps the aspect ratio. For example, a 400x200 image fit into 100x100
                     // gives ratios 0.25 and 0.5, so the height becomes 200 * 0.25 = 50 and the image
-                    // is drawn as 100x50 at the top-left, with white filling the rest (the ratio was
-                    // applied to maxSize, giving 25).
+                    // is drawn as 100x50 at the top-left, with white filling the rest.
                     if (widthRatio > heightRatio)
                     {
                         newWidth = (int)System.Math.Ceiling(image.Width * heightRatio);

@@ -74,8 +74,8 @@ namespace ZenroVia.Fn
         private static string GetTextBetween(string htmlCode, string begin, string end)
         {
             // Takes the text after the first occurrence of begin up to the next end. With a
-            // missing marker, the whole input is returned unchanged. Empty parts are kept (dropping
-            // them made code starting with begin, e.g. "<body>..", fail).
+            // missing marker, the whole input is returned unchanged. Empty parts are kept, so code
+            // that starts with begin, e.g. "<body>..", gives the text after it.
             return htmlCode.Contains(begin) && htmlCode.Contains(end) ? htmlCode.Split(new string[] { begin }, StringSplitOptions.None)[1].Split(new string[] { end }, StringSplitOptions.None)[0] : htmlCode;
         }
     }

@@ -99,7 +99,7 @@ namespace ZenroVia.Fn
                 {
                     // Separators are only placed before the 4th, 7th and 10th digit from the
                     // right, so whole parts longer than 12 digits get no further spaces.
-                    if (i == 3 || i == 6 || i == 9)
+                    if ((i == 3 || i == 6 || i == 9) && char.IsDigit(temp[temp.Length - i - 1]))
                         tisic = " " + tisic;
                     tisic = temp.Substring(temp.Length - i - 1, 1) + tisic;
                 }
@@ -146,8 +146,7 @@ namespace ZenroVia.Fn
 
         /// <summary>
         /// Counts whole units of the last place. With 2 decimals, 1.239 gives 1.23, -1.231 gives
-        /// -1.24 and an exact 1.23 stays (shifting by half a unit and rounding half away from zero
-        /// moved exact values down a unit).
+        /// -1.24 and an exact 1.23 stays.
         /// </summary>
         public static decimal Floor(decimal number, int decimals)
         {
@@ -893,8 +892,7 @@ namespace ZenroVia.Fn
             bool Zlyr = false;
             for (int i = 0; i <= Data.Length - 3; i++)
             {
-                // A point inside the 2/3 zone (with "||" this held for every point, so two zone points
-                // at the start were never seen).
+                // A point inside the 2/3 zone.
                 if (Data[i] <= avgS3H23 && Data[i] >= avgS3D23)
                 {
                     if (Data[i + 1] < avgS3H && Data[i + 1] > avgS3H23)
@@ -1251,9 +1249,10 @@ namespace ZenroVia.Fn
         {
             for (int c = zac; c < zac + pocet; c++)
             {
-                for (int r = 0; r < Table.Rows.Count - 1; r++)
+                for (int r = 0; r < Table.Rows.Count; r++)
                 {
-                    Table.Rows[Table.Rows.Count - 1][c] = AddObject(Table.Rows[rowIndexSum][c], Table.Rows[r][c]);
+                    if (r != rowIndexSum)
+                        Table.Rows[rowIndexSum][c] = AddObject(Table.Rows[rowIndexSum][c], Table.Rows[r][c]);
                 }
             }
         }
@@ -1551,8 +1550,9 @@ namespace ZenroVia.Fn
         }
 
         /// <summary>
-        /// Scales the value to at most 1, rounds to PlatDesM places, then scales back. For example,
-        /// 1234.5 with 2 becomes 0.12345, then 0.12, then 1200.
+        /// Scales the value to at most 1 and at least 0.1, rounds to PlatDesM places, then scales
+        /// back. For example, 1234.5 with 2 becomes 0.12345, then 0.12, then 1200; 0.0123 with 2
+        /// becomes 0.123, then 0.12, then 0.012.
         /// </summary>
         private static string RoundPlatCislice2(decimal NumbD, int PlatDesM)
         {
@@ -1562,12 +1562,21 @@ namespace ZenroVia.Fn
                 NumbD /= 10;
                 desina++;
             }
+            while (NumbD != 0 && System.Math.Abs(NumbD) < new decimal(0.1))
+            {
+                NumbD *= 10;
+                desina--;
+            }
 
             NumbD = System.Math.Round(NumbD, PlatDesM);
 
             for (int i = 0; i < desina; i++)
             {
                 NumbD *= 10;
+            }
+            for (int i = 0; i > desina; i--)
+            {
+                NumbD /= 10;
             }
 
             return RemoveZeroes(NumbD.ToString());

@@ -275,7 +275,7 @@ namespace ZenroVia.Fn
 				if (!(long.Parse(milion) < 5))
 					result += "miliónov";
 			}
-			// A zero group or zero hundreds digit adds no words (1000 gave "tisícsto", 1000000 "...tisícsto").
+			// A zero group or zero hundreds digit adds no words.
 			if (tisic_stovka != null && long.Parse(tisic_stovka) > 0)
 			{
 				if (!(long.Parse(tisic_stovka) < 100))
@@ -289,7 +289,7 @@ namespace ZenroVia.Fn
 				else
 				{
 					// "tisíc" alone for 1 and "dvetisíc" for 2, matching Slovak usage.
-					result += tisic_stovka == "1" ? "" : tisic_stovka == "2" ? "dve" : getDecadeText(long.Parse(tisic_stovka));
+					result += tisic_stovka == "1" ? "" : long.Parse(tisic_stovka) == 2 ? "dve" : getDecadeText(long.Parse(tisic_stovka));
 				}
 				result += "tisíc";
 			}
@@ -551,7 +551,7 @@ namespace ZenroVia.Fn
 					fs = FontStyle.Regular;
 					i = i + "</b>".Length - 1;
 				}
-				// An anchor with attributes starts "<a " (only a bare "<a>" was recognised, so href links stayed text).
+				// An anchor with attributes starts "<a ".
 				else if (currentItem.StartsWith("<a>") || currentItem.StartsWith("<a "))
 				{
 					// The anchor must be well formed XML, because XDocument.Parse throws

@@ -197,9 +197,9 @@ namespace ZenroVia.Lib
         if (ForceError) throw new Exception("ForceError");
         try
         {
-          T res = executeMethod(sql, param, timeout);
-          if (sqlCommand != null)
-            AddToSqlCommandList(Environment.TickCount - nTickCount, sqlCommand);
+          T res;
+          try { res = executeMethod(sql, param, timeout); }
+          finally { if (sqlCommand != null) AddToSqlCommandList(Environment.TickCount - nTickCount, sqlCommand); }
           if (App.IMainForm != null)
           {
             App.IMainForm.PanelConnectionError.Visible = false;
@@ -253,6 +253,7 @@ namespace ZenroVia.Lib
       }
       catch (Exception ex)
       {
+        ex.Data[SQLEXCEPTIONDATA] = new SqlExceptionData(sql, param);
         bool bThrow = true;
         if (bThrow)
         {

@@ -553,7 +553,7 @@ namespace ZenroVia.WinApp
                 str.Append("<TR>");
                 for (int j = 0; j < VisibleColumns.Length; j++)
                 {
-                    str.Append("<TD>" + Headers[j] + "</TD>");
+                    str.Append("<TD>" + System.Net.WebUtility.HtmlEncode(Headers[j]) + "</TD>");
                 }
                 str.Append("</TR>");
             }
@@ -564,7 +564,7 @@ namespace ZenroVia.WinApp
                 {
                     int ord = (int)VisibleColumns[j];
                     // Null values are written as an empty cell.
-                    str.Append("<TD>" + r[ord]?.ToString() + "</TD>");
+                    str.Append("<TD>" + System.Net.WebUtility.HtmlEncode(r[ord]?.ToString()) + "</TD>");
                 }
                 str.Append("</TR>");
             }
