@@ -85,8 +85,8 @@ namespace ZenroVia
         protected virtual void Dispose(bool disposing) {
             if (!disposedValue) {
                 // Dispose refuses to run while a transaction is open, so callers must end it with
-                // Commit or Rollback first. This check also runs from the finalizer.
-                if (Transaction != null) {
+                // Commit or Rollback first. This check is skipped when called from the finalizer.
+                if (disposing && Transaction != null) {
                     throw new Exception("Call EndTransaction before disposing");
                 }
 
