@@ -246,7 +246,6 @@ namespace ZenroVia.Fn
             if (dt == null) return;
 
             DataTable clone = dt.Clone();
-            int rowsCount = dt.Rows.Count;
 
             // Select with a null filter returns all current rows, in the order given by the sort
             // expression.
@@ -255,7 +254,7 @@ namespace ZenroVia.Fn
 
             // The sorted values are copied into the clone first, because Rows.Clear below also
             // drops the rows that drs refers to.
-            for (int i = 0; i < rowsCount; i++)
+            for (int i = 0; i < drs.Length; i++)
             {
                 object[] obs = new object[dt.Columns.Count];
                 for (int j = 0; j < dt.Columns.Count; j++)
