@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Text.RegularExpressions;
 using static ZenroVia.Lib.LibData;
 
 namespace ZenroVia.Install
@@ -31,12 +32,19 @@ namespace ZenroVia.Install
 			Data.DAO.ExecVal("IF EXISTS (SELECT * FROM sys.objects WHERE object_id = OBJECT_ID(N'[dbo].["+name+"]') AND type in (N'FN', N'IF', N'TF', N'FS', N'FT')) DROP FUNCTION [dbo].["+name+"]");
 
 			string sql = GetObjectDefinitionEmb("CREATE", name);
-			// The stub keeps the real header up to and including the first BEGIN. For example,
+			// An inline table-valued stub keeps the header before RETURNS and returns a one-column
+			// table. Other stubs keep the real header up to and including the first BEGIN. For example,
 			// "CREATE FUNCTION [dbo].[X](@a int) RETURNS int AS BEGIN ..." becomes "... AS BEGIN"
 			// + "RETURN NULL END", so the signature is already final before the full body is
 			// applied.
+			Match returnsMatch = Regex.Match(sql, @"\bRETURNS\s+(@|TABLE\b)", RegexOptions.IgnoreCase);
+			if (returnsMatch.Success && returnsMatch.Groups[1].Value != "@")
+			{
+				Data.DAO.Exec(sql.Substring(0, returnsMatch.Index)+"RETURNS TABLE\r\nAS\r\nRETURN (SELECT NULL AS x)");
+				return;
+			}
 			string partBeforeBegin = sql.Substring(0, sql.IndexOf("BEGIN", StringComparison.OrdinalIgnoreCase)+"BEGIN".Length); 
-			Data.DAO.Exec(partBeforeBegin+"\r\nRETURN NULL\r\nEND");
+			Data.DAO.Exec(partBeforeBegin+(returnsMatch.Success ? "\r\nRETURN\r\nEND" : "\r\nRETURN NULL\r\nEND"));
 		}
 
 		protected override string GetAllObjectsInDatabaseSql()
