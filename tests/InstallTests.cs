@@ -192,8 +192,10 @@ namespace PrevisLib.Tests
             foreach (string t in new[] { "_bkp_Firma_20200101", "_obsolete_Dph_20210101", month }) Db.Exec("CREATE TABLE [" + t + "] ([Id] int)");
             ManageDatabase.DeleteUnusedTables();
             CollectionAssert.AreEqual(new[] { month, today }, BackupTables());
+            // a suffix that is no date counts as none: dropped now
             Db.Exec("CREATE TABLE [_bkp_Dph_x] ([Id] int)");
-            Assert.ThrowsException<ArgumentOutOfRangeException>(() => ManageDatabase.DeleteUnusedTables());
+            ManageDatabase.DeleteUnusedTables();
+            CollectionAssert.AreEqual(new[] { month, today }, BackupTables());
         }
 
         static string Definition(string name) => (string)Db.ExecVal("select definition from sys.objects o join sys.sql_modules m on m.object_id=o.object_id where o.object_id=object_id('dbo." + name + "')");

@@ -2,6 +2,7 @@ using ZenroVia.Lib;
 using Zenverix;
 using System;
 using System.Linq;
+using System.Globalization;
 
 namespace ZenroVia.Install
 {
@@ -21,9 +22,10 @@ namespace ZenroVia.Install
             foreach (string t in lstRawSQLChange)
             {
                 string date = t.Split('_').Last();
-                // The suffix must be exactly yyyyMMdd, e.g. "20230115"; anything else throws.
+                // The suffix must be exactly yyyyMMdd, e.g. "20230115"; anything else is treated as having no date suffix.
                 // Dated tables are dropped only once they are older than 12 months.
-                DateTime d = new DateTime(int.Parse(date.Substring(0, 4)), int.Parse(date.Substring(4, 2)), int.Parse(date.Substring(6, 2)));
+                DateTime d;
+                if (!DateTime.TryParseExact(date, "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out d)) { lstTablesToUpdateNow.Add(t); continue; }
                 if (d.AddMonths(12) < DateTime.Now) lstTablesToUpdateNow.Add(t);
             }
 
