@@ -192,6 +192,8 @@ namespace PrevisLib.Tests
                 Assert.AreEqual(DBNull.Value, obec.DoExecVal("Pocet"));
                 Assert.AreEqual("DELETE FROM Nic WHERE Id=3", Assert.ThrowsException<SqlException>(() => conn.Exec("DELETE FROM Nic WHERE Id=@Id", new SqlVal("@Id", 3))).GetSqlCommand().SqlWithParam);
             }
+            // a null parameter value goes to the server as NULL
+            Assert.AreEqual(1, data.DAO.Exec("UPDATE Obce SET Zalozena=@d WHERE Nazov=@n", new object[] { "@d", null, "@n", "Senec" }));
             var log = new frmSqlCommands();
             data.DAO.frmSql = log;
             DataADO.ShowSqlCommands = Lib.LogSqlCommands = true;

@@ -99,7 +99,7 @@ namespace ZenroVia.Lib
       for (int i = 0; i < Param.Length; i += 2)
       {
         string sParam = (string)Param[i];
-        object pValue = Param[i + 1];
+        object pValue = Param[i + 1] ?? DBNull.Value;
         if (pValue is DateTime && !(pValue as DateTime?).Value.IsValidSqlDateTime())
           throw new Exception("Dátum " + ((DateTime)pValue).ToString() + " v parametri " + sParam + " nie je v rozmedzí od roku 1753 po 9999");
         oCommand.Parameters.Add(new SqlParameter(sParam, pValue));
