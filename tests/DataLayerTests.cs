@@ -334,6 +334,21 @@ namespace PrevisLib.Tests
             StringAssert.Contains(ex.Message, "UK_ObceNazov");
             Assert.AreEqual(2, data.DAO.ExecVal("SELECT COUNT(1) FROM Obce"));
             Assert.IsNull(data.Transaction);
+            // a failing action before the save is rolled back with it
+            Assert.ThrowsException<Exception>(() => data.dsUpdate(ds, x_T.Obce, () => throw new InvalidOperationException()));
+            Assert.IsNull(data.Transaction);
+
+            // rejecting an added row takes its added child rows with it
+            var set = new DataSet();
+            var parents = set.Tables.Add("Obce");
+            parents.Columns.Add("Id", typeof(int));
+            var children = set.Tables.Add("ObceCasti");
+            children.Columns.Add("Obce_Id", typeof(int));
+            set.Relations.Add(parents.Columns[0], children.Columns[0]);
+            var parent = parents.Rows.Add(5);
+            children.Rows.Add(5);
+            data.drRejectChanges(parent);
+            Assert.AreEqual(0, parents.Rows.Count + children.Rows.Count);
             data.Close();
         }
 

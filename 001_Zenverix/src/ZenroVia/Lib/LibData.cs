@@ -278,8 +278,9 @@ namespace ZenroVia.Lib
       foreach (DataRelation dr2 in oRow.Table.ChildRelations)
         if (dr2.ChildTable.TableName.StartsWith(oRow.Table.TableName))
         {
-          foreach (var ch in oRow.GetChildRows(dr2, DataRowVersion.Original))
-            drRejectChanges(ch);
+          if (oRow.HasVersion(DataRowVersion.Original))
+            foreach (var ch in oRow.GetChildRows(dr2, DataRowVersion.Original))
+              drRejectChanges(ch);
           foreach (var ch in oRow.GetChildRows(dr2, DataRowVersion.Current))
             drRejectChanges(ch);
         }
@@ -391,10 +392,10 @@ namespace ZenroVia.Lib
     public void dsUpdate(DataSet oDataSet, x_T mainTable, Action actionBeforeDelete)
     {
       Transaction_Begin();
-      actionBeforeDelete?.Invoke();
 
       try
       {
+        actionBeforeDelete?.Invoke();
         foreach (IDataTable oTable in oDataSet.Tables)
           oTable.TableAdapter.SetTransaction(Transaction);
         dsUpdateTable(oDataSet.Tables[mainTable.ToString()]);
