@@ -168,6 +168,7 @@ namespace PrevisLib.Tests
             using (var frm = new frmSqlCommands())
             {
                 frm.Show();
+                frm.Controls.Find("txtDurBottom", true)[0].Text = "x"; // a duration filter that is no number is ignored
                 App.Data.DAO.frmSql = frm;
                 DataADO.ShowSqlCommands = ZenroVia.Lib.Lib.LogSqlCommands = true;
                 try { App.Data.DAO.ExecVal("SELECT Typ FROM ExcelExportType WHERE Id=@Id", new object[] { "@Id", 2 }); }

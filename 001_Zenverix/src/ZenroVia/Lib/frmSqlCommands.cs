@@ -71,6 +71,11 @@ namespace ZenroVia.Lib
 
     void AddToSqlCommandList(SqlCommandDebug sqlCommand)
     {
+      if (InvokeRequired)
+      {
+        Invoke(new Action<SqlCommandDebug>(AddToSqlCommandList), sqlCommand);
+        return;
+      }
       string tParam = " ";
       if (sqlCommand.Param != null && sqlCommand.Param.Length > 0)
       {
@@ -80,12 +85,13 @@ namespace ZenroVia.Lib
           tParam += sqlCommand.Param[i]?.ToString() + "=" + sqlCommand.Param[i + 1]?.ToString() + ";";
       }
 
-      // Empty filter boxes match everything. A duration box holding non-numeric text makes
-      // int.Parse throw.
+      // Empty filter boxes match everything. A duration box holding non-numeric text is
+      // ignored.
+      int durBottom, durTop;
       if (    (txtSql.Text.Length == 0 || sqlCommand.sSql.ToLower().Contains(txtSql.Text.ToLower()))
             &&  (txtMethod.Text.Length == 0 || sqlCommand.Method.ToLower().Contains(txtMethod.Text.ToLower()))
-            &&  (txtDurBottom.Text.Length == 0 || sqlCommand.Ticks >= int.Parse(txtDurBottom.Text))
-            &&  (txtDurTop.Text.Length == 0 || sqlCommand.Ticks <= int.Parse(txtDurTop.Text)))
+            &&  (!int.TryParse(txtDurBottom.Text, out durBottom) || sqlCommand.Ticks >= durBottom)
+            &&  (!int.TryParse(txtDurTop.Text, out durTop) || sqlCommand.Ticks <= durTop))
       {
         AddToSqlCommandList(sqlCommand.sSql + tParam + "\r\n");
         AddToSqlCommandList("Duration: " + sqlCommand.Ticks.ToString() + "ms\r\n");
