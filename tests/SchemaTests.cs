@@ -29,6 +29,7 @@ namespace PrevisLib.Tests
             SqlDefinitions.Values nazov = Sql.GetColumn("ZdrojVyuz.Nazov");
             Assert.AreSame(Sql.GetColumn(x_T.ZdrojVyuz, "Nazov"), nazov);
             Assert.AreSame(Sql.GetColumn(x_TV.VDocRightsDef, Zenverix.x_C.VDocRightsDef.FennovelCode), Sql.GetColumn(Zenverix.rennoDor.VDocRightsDef.FennovelCode));
+            Assert.AreSame(Sql.GetColumn(x_TV.Protokoly, "VzorceHistoria"), Sql.GetColumn(Zenverix.rennoDor.Protokoly.VzorceHistoria));
             Assert.AreEqual(19, nazov.CharacterMaximumLength);
             Assert.AreEqual(typeof(string), Sql.GetColumnType(x_T.ZdrojVyuz, "Nazov"));
             Assert.AreEqual(SqlType.sqlmoney, Sql.GetColumnSqlDataType(x_T.ZdrRocUdaje, "ZostCena"));

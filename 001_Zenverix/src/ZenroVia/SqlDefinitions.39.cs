@@ -14,7 +14,7 @@ namespace ZenroVia
         /// whether the column may be empty, its .NET type, its SQL type, length, precision, default
         /// value, column order and a final flag, which is false on every entry here. Column names
         /// are the keys of a default Dictionary, so lookups are case-sensitive and must match the
-        /// name exactly as written here, including any stray spaces.
+        /// name exactly as written here.
         /// </summary>
         private static void SetProtokoly(Dictionary<Zenverix.x_TV, Dictionary<string, Values>> dtData)
         {
@@ -171,7 +171,7 @@ namespace ZenroVia
             dt.Add("Vyhotovil_Pracovnici_Id", new Values(true, typeof(int), SqlType.sqlint, null, 10, null, 16, false));
             dt.Add("Vyhovujuca", new Values(false, typeof(bool), SqlType.sqlbit, null, null, false, 78, false));
             dt.Add("VzhladVzorky_Id", new Values(true, typeof(int), SqlType.sqlint, null, 10, null, 97, false));
-            dt.Add("VzorceHistoria ", new Values(true, typeof(string), SqlType.sqlvarchar, -1, null, null, 136, false));
+            dt.Add("VzorceHistoria", new Values(true, typeof(string), SqlType.sqlvarchar, -1, null, null, 136, false));
             dt.Add("VzorkaJezVS", new Values(false, typeof(bool), SqlType.sqlbit, null, null, true, 81, false));
             dt.Add("VzorkaM", new Values(false, typeof(bool), SqlType.sqlbit, null, null, false, 92, false));
             dt.Add("Vzorkovnice_Id", new Values(true, typeof(int), SqlType.sqlint, null, 10, null, 127, false));

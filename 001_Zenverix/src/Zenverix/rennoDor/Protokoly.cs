@@ -156,11 +156,7 @@ namespace Zenverix.rennoDor {
 		public const string Vyhotovil_Pracovnici_Id = "Protokoly.Vyhotovil_Pracovnici_Id";
 		public const string Vyhovujuca = "Protokoly.Vyhovujuca";
 		public const string VzhladVzorky_Id = "Protokoly.VzhladVzorky_Id";
-		/// <summary>
-		/// This value does not follow the plain "Protokoly.Name" form used by its neighbours.
-		/// Compare it character by character before matching it against column names.
-		/// </summary>
-		public const string VzorceHistoria = "Protokoly.VzorceHistoria ";
+		public const string VzorceHistoria = "Protokoly.VzorceHistoria";
 		public const string VzorkaJezVS = "Protokoly.VzorkaJezVS";
 		public const string VzorkaM = "Protokoly.VzorkaM";
 		public const string Vzorkovnice_Id = "Protokoly.Vzorkovnice_Id";
