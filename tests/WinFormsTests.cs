@@ -242,6 +242,7 @@ namespace PrevisLib.Tests
                 grid.Columns.AddCheckBoxColumn();
                 grid.Rows.Add("Senec", 0, "x", true);
                 grid.Rows.Add("", 1, "y", false);
+                grid.Rows.Add("a;\"b\"", 0, "z", false);
                 form.Show();
 
                 DataTable dt = Excel.GetDataTableFromGrid(grid);
@@ -252,7 +253,7 @@ namespace PrevisLib.Tests
 
                 grid.Columns["timestamp"].Visible = false;
                 Excel.ExportToCsv(Encoding.UTF8, grid);
-                Assert.AreEqual("Názov obce;Názov obce;ozn\r\nSenec;;True\r\n;" + dt.Rows[1][1] + ";False\r\n", File.ReadAllText(user.Path));
+                Assert.AreEqual("Názov obce;Názov obce;ozn\r\nSenec;;True\r\n;" + dt.Rows[1][1] + ";False\r\n\"a;\"\"b\"\"\";;False\r\n", File.ReadAllText(user.Path));
                 File.Delete(user.Path);
             }
         }

@@ -691,6 +691,13 @@ namespace ZenroVia.WinApp
 
         }
 
+        private static string CsvValue(string v)
+        {
+            if (v == null) return "";
+            if (v.IndexOfAny(new[] { ';', '"', '\r', '\n' }) < 0) return v;
+            return "\"" + v.Replace("\"", "\"\"") + "\"";
+        }
+
         static void WriteCsvFile(Encoding encoding, DataTable dt, string[] Headers, int[] VisibleColumns, string filename)
         {
             // Null VisibleColumns means every column, in table order.
@@ -711,7 +718,8 @@ namespace ZenroVia.WinApp
                 for (int j = 0; j < VisibleColumns.Length; j++)
                 {
                     // The separator is a semicolon. Line breaks in headers are flattened, so
-                    // "A\r\nB" becomes "A - B". Cell values are written as they are.
+                    // "A\r\nB" becomes "A - B". Cell values holding a separator, quote or line
+                    // break are enclosed in quotes.
                     s += (j == 0 ? "" : ";") + Headers[j]
                         .Replace("\r", "")
                         .Replace("\n", " - ");
@@ -724,7 +732,7 @@ namespace ZenroVia.WinApp
                 for (int j = 0; j < VisibleColumns.Length; j++)
                 {
                     int ord = (int)VisibleColumns[j];
-                    s += (j == 0 ? "" : ";") + r[ord]?.ToString();
+                    s += (j == 0 ? "" : ";") + CsvValue(r[ord]?.ToString());
                 }
                 // Each row ends with CRLF, including the last one.
                 s += "\r\n";
