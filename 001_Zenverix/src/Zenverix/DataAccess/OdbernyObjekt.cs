@@ -210,7 +210,7 @@ namespace Zenverix.DataAccess
         public override TypOdbernehoObjektu TypOdbernehoObjektu { get; } = TypOdbernehoObjektu.OdpObjektVodojemy;
         public TypOdbernehoObjektuVakCudzi TypOdbernehoObjektuVakCudzi { get; } = TypOdbernehoObjektuVakCudzi.OdpObjektVodojemy;
         protected override ReadOnlyCollection<Matrica> MatriceSource { get; } = PitnaVoda();
-        public override int MatricaIdDefault { get; } = 4;
+        public override int MatricaIdDefault { get; } = (int)Matrica.Pitna;
         public override bool MaSledovaneUkazovatele { get; } = false;
         public override bool? IsCudzi { get; } = false;
         public override bool? IsPitnaVoda { get; } = true;
