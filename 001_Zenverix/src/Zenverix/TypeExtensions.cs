@@ -22,9 +22,9 @@ namespace Zenverix
         {
             if (o == null) return "null";
             var type = o.GetType();
-            // Strings are wrapped in single quotes, not double, so the result is not valid C# for
-            // strings. A boxed int? arrives as int, so the nullable test never matches on its own.
-            if (type == typeof(string)) return "'" + o + "'";
+            // Strings are wrapped in double quotes, as a C# string literal.
+            // A boxed int? arrives as int, so the nullable test never matches on its own.
+            if (type == typeof(string)) return "\"" + o + "\"";
             else if (type == typeof(int) || type == typeof(int?)) return o.ToString();
             else if (type == typeof(bool) || type == typeof(bool?)) return (bool)o ? "true" : "false";
             else throw new NotImplementedException();
