@@ -28,14 +28,21 @@ namespace ZenroVia.Fn
             for (int i = 0; i < dt.Rows.Count; i++)
             {                
                 for (int j=start; j < dt.Columns.Count; j++) {
-                    // Values are written as their ToString() text, with no quoting, so a semicolon
-                    // inside a value adds an extra field.
-                    sb.Append(dt.Rows[i][j].ToString() + delimiter);
+                    // Values are written as their ToString() text; one holding a semicolon, quote or
+                    // line break is enclosed in quotes.
+                    sb.Append(CsvValue(dt.Rows[i][j].ToString()) + delimiter);
                 }
                 sb.AppendLine();
             }
             File.WriteAllText(FullPathAndFileName, sb.ToString(), System.Text.Encoding.UTF8);
             sb = null;
+        }
+
+        internal static string CsvValue(string v)
+        {
+            if (v == null) return "";
+            if (v.IndexOfAny(new[] { ';', '"', '\r', '\n' }) < 0) return v;
+            return "\"" + v.Replace("\"", "\"\"") + "\"";
         }
 
         [Microsoft.VisualStudio.TestTools.UnitTesting.TestClass]

@@ -691,13 +691,6 @@ namespace ZenroVia.WinApp
 
         }
 
-        private static string CsvValue(string v)
-        {
-            if (v == null) return "";
-            if (v.IndexOfAny(new[] { ';', '"', '\r', '\n' }) < 0) return v;
-            return "\"" + v.Replace("\"", "\"\"") + "\"";
-        }
-
         static void WriteCsvFile(Encoding encoding, DataTable dt, string[] Headers, int[] VisibleColumns, string filename)
         {
             // Null VisibleColumns means every column, in table order.
@@ -732,7 +725,7 @@ namespace ZenroVia.WinApp
                 for (int j = 0; j < VisibleColumns.Length; j++)
                 {
                     int ord = (int)VisibleColumns[j];
-                    s += (j == 0 ? "" : ";") + CsvValue(r[ord]?.ToString());
+                    s += (j == 0 ? "" : ";") + Export.CsvValue(r[ord]?.ToString());
                 }
                 // Each row ends with CRLF, including the last one.
                 s += "\r\n";
