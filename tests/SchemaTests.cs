@@ -88,15 +88,15 @@ namespace PrevisLib.Tests
         [TestMethod]
         public void NamedArgumentDefinitions_LandInDeclaredFields()
         {
-            // SqlDefinitions.27.cs: nullable flag first, OdbernyObjekt flag last
+            // SqlDefinitions.OdpObjektCovArchivTop.cs: nullable flag first, OdbernyObjekt flag last
             SqlDefinitions.Values ok = Sql.GetColumn(x_TV.OdpObjektCovArchivTop, "Ok");
             Assert.IsFalse(ok.Nullable);
             Assert.AreEqual(true, ok.DefaultValue);
             Assert.AreEqual(5, ok.OrdinalPosition);
             Assert.IsFalse(ok.SourceColumnInOdbernyObjekt);
-            // SqlDefinitions.13.cs: the length of a varchar
+            // SqlDefinitions.Kontoplany-LabsysMistaOdberu.cs: the length of a varchar
             Assert.AreEqual(15, Sql.GetColumn(x_TV.Kontoplany, "Kod").CharacterMaximumLength);
-            // position given before the default (SQLDefinitions.6.cs), omitted length and precision (ZenroVia.SqlDefinitions.cs)
+            // position given before the default (SqlDefinitions.DocCategoryToEvEventToCondition-DocFolders.cs), omitted length and precision (SqlDefinitions.OdpObjektUpravneV605.cs)
             SqlDefinitions.Values vydanie = Sql.GetColumn(x_TV.DocDocuments, "Vydanie");
             Assert.AreEqual(9, vydanie.OrdinalPosition);
             Assert.AreEqual(1, vydanie.DefaultValue);
@@ -104,7 +104,7 @@ namespace PrevisLib.Tests
             Assert.AreEqual(4, ok605.OrdinalPosition);
             Assert.AreEqual(true, ok605.DefaultValue);
             Assert.IsNull(ok605.NumericPrecision);
-            // position given as uint (SqlDefinitions.12.cs)
+            // position given as uint (SqlDefinitions.Chemikalie-Konta.cs)
             CollectionAssert.AreEqual(new[] { "Id", "Nazov", "Vzorec", "TimeStamp", "Ok" }, Sql.GetColumnsOrderByOrdinal(x_TV.Chemikalie));
         }
 
