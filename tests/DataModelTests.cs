@@ -13,7 +13,6 @@ namespace PrevisLib.Tests
     [TestClass]
     public class DataModelTests
     {
-        // B1
         [TestMethod]
         public void TableViewMapping_RoundTripsForTableWithView()
         {
@@ -38,7 +37,6 @@ namespace PrevisLib.Tests
             Assert.AreEqual((x_TV)9999, TV.GetTableFromView((x_TV)9999));
         }
 
-        // B2
         [TestMethod]
         public void TableVariants_ConvertAndGroup()
         {
@@ -70,7 +68,6 @@ namespace PrevisLib.Tests
             Assert.AreEqual(x_T.Obce, D.ConvertOdpCovFromDef(x_T.Obce, false));
         }
 
-        // B3
         [TestMethod]
         public void SlovakNames_CaseNumberAndModule()
         {
@@ -103,7 +100,6 @@ namespace PrevisLib.Tests
             finally { variablesControls.DesignMode = designMode; }
         }
 
-        // B4
         [TestMethod]
         public void SamplingObject_DescriptorTablesAndFilters()
         {
@@ -135,7 +131,6 @@ namespace PrevisLib.Tests
             Assert.IsInstanceOfType(OdbernyObjektFactory.CreateOdbernyObjektNoException(x_T.VOdpObjektZberace), typeof(OdpObjektZberace));
         }
 
-        // B5
         [TestMethod]
         public void ColumnConstants_NameThemselvesOrTableDotColumn()
         {

@@ -12,7 +12,7 @@ using Zenverix;
 
 namespace PrevisLib.Tests
 {
-    /// <summary>C2-C5: install and upgrade jobs through LibData.Data.DAO against the SQL Server stand-in.</summary>
+    /// <summary>Install and upgrade jobs through LibData.Data.DAO against the SQL Server stand-in.</summary>
     [TestClass]
     public class InstallTests
     {
@@ -48,7 +48,7 @@ namespace PrevisLib.Tests
         static string TriggerText(string name) => (string)Db.ExecVal("SELECT m.definition FROM sys.sql_modules m JOIN sys.triggers t ON t.object_id = m.object_id WHERE t.name = '" + name + "'");
 
         [TestMethod]
-        public void C2_CreateTriggers_AuditsEveryTableWithTrigger()
+        public void CreateTriggers_AuditsEveryTableWithTrigger()
         {
             Connect("InstC2");
             List<string> made = Db.ExecDt("SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES").ColumnToList<string>(0);
@@ -134,7 +134,7 @@ namespace PrevisLib.Tests
         }
 
         [TestMethod]
-        public void C3_Do_RunsOnlyVersionsAboveTheRecordedOne()
+        public void CUpdatesDo_RunsOnlyVersionsAboveTheRecordedOne()
         {
             Connect("InstC3");
             Db.Exec("INSERT INTO SysVersionProgram ([Version]) VALUES (40000001)");
@@ -180,7 +180,7 @@ namespace PrevisLib.Tests
         static List<string> BackupTables() => Db.ExecDt("SELECT TABLE_NAME FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME LIKE '[_]%' ORDER BY TABLE_NAME").ColumnToList<string>(0);
 
         [TestMethod]
-        public void C4_DeleteUnusedTables_DropsUndatedAndYearOldBackups()
+        public void DeleteUnusedTables_DropsUndatedAndYearOldBackups()
         {
             Connect("InstC4");
             string today = "_bkp_Firma_" + DateTime.Now.ToString("yyyyMMdd");
@@ -201,7 +201,7 @@ namespace PrevisLib.Tests
         static string Definition(string name) => (string)Db.ExecVal("select definition from sys.objects o join sys.sql_modules m on m.object_id=o.object_id where o.object_id=object_id('dbo." + name + "')");
 
         [TestMethod]
-        public void C5_UpdateSql_FromInstaller_BuildsBundledProcedures()
+        public void UpdateSql_FromInstaller_BuildsBundledProcedures()
         {
             Connect("InstC5");
             Db.Exec("CREATE TABLE [_obsolete_Stara] ([Id] int)");

@@ -9,12 +9,12 @@ using SqlType = ZenroVia.SqlDefinitions.SqlType;
 
 namespace PrevisLib.Tests
 {
-    /// <summary>C1: column metadata read from SqlDefinitions.DtData through Fn.Sql.</summary>
+    /// <summary>Column metadata read from SqlDefinitions.DtData through Fn.Sql.</summary>
     [TestClass]
     public class SchemaTests
     {
         [TestMethod]
-        public void C1_ColumnsOfTable_InTableOrder()
+        public void ColumnsOfTable_InTableOrder()
         {
             CollectionAssert.AreEqual(new[] { "Id", "Nazov", "TimeStamp", "Ok" }, Sql.GetColumnsOrderByOrdinal(x_T.ZdrojVyuz));
             // GetColumns follows the definition order; both leave out the excluded columns
