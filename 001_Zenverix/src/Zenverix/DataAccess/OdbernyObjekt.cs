@@ -112,7 +112,7 @@ namespace Zenverix.DataAccess
         public override TypOdbernehoObjektuTable TypOdbernehoObjektuTable { get; } = TypOdbernehoObjektuTable.OdberProfily;
         public override TypOdbernehoObjektu TypOdbernehoObjektu { get; } = TypOdbernehoObjektu.OdberProfily;
         protected override ReadOnlyCollection<Matrica> MatriceSource { get; } = PitnaVoda();
-        public override int MatricaIdDefault { get; } = 1;
+        public override int MatricaIdDefault { get; } = (int)Matrica.Pitna;
         public override bool MaSledovaneUkazovatele { get; } = false;
         public override string CudziColumn { get; } = "ZdrCudz"; // asi to je chyba akú rozrieši postupné ostavnenie cudzej
         public override bool? IsPitnaVoda { get; } = true;
@@ -161,7 +161,7 @@ namespace Zenverix.DataAccess
         public override TypOdbernehoObjektu TypOdbernehoObjektu { get; } = TypOdbernehoObjektu.OdpObjektCov;
         public TypOdbernehoObjektuVakCudzi TypOdbernehoObjektuVakCudzi { get; } = TypOdbernehoObjektuVakCudzi.OdpObjektCov;
         protected override ReadOnlyCollection<Matrica> MatriceSource { get; } = KalPlynOdpadovaVoda();
-        public override int MatricaIdDefault { get; } = 4;
+        public override int MatricaIdDefault { get; } = (int)Matrica.Odpad;
         public override bool MaSledovaneUkazovatele { get; } = false;
         public override bool? IsCudzi { get; } = false;
         public override bool? IsPitnaVoda { get; } = false;
@@ -180,7 +180,7 @@ namespace Zenverix.DataAccess
         /// added.
         /// </summary>
         protected override ReadOnlyCollection<Matrica> MatriceSource { get; } = Vsetko();
-        public override int MatricaIdDefault { get; } = 1;
+        public override int MatricaIdDefault { get; } = (int)Matrica.Pitna;
         public override bool MaSledovaneUkazovatele { get; } = false;
         public override bool? IsCudzi { get; } = false;
     }
@@ -196,7 +196,7 @@ namespace Zenverix.DataAccess
         public override TypOdbernehoObjektu TypOdbernehoObjektu { get; } = TypOdbernehoObjektu.OdpObjektProducenti;
         public TypOdbernehoObjektuVakCudzi TypOdbernehoObjektuVakCudzi { get; } = TypOdbernehoObjektuVakCudzi.OdpObjektProducenti;
         protected override ReadOnlyCollection<Matrica> MatriceSource { get; } = OdpadovaVoda();
-        public override int MatricaIdDefault { get; } = 4;
+        public override int MatricaIdDefault { get; } = (int)Matrica.Odpad;
         public override bool MaSledovaneUkazovatele { get; } = true;
         public override bool? IsCudzi { get; } = false;
         public override bool? IsPitnaVoda { get; } = false;
@@ -226,7 +226,7 @@ namespace Zenverix.DataAccess
         public override TypOdbernehoObjektu TypOdbernehoObjektu { get; } = TypOdbernehoObjektu.OdpObjektVyuste;
         public TypOdbernehoObjektuVakCudzi TypOdbernehoObjektuVakCudzi { get; } = TypOdbernehoObjektuVakCudzi.OdpObjektVyuste;
         protected override ReadOnlyCollection<Matrica> MatriceSource { get; } = OdpadovaVoda();
-        public override int MatricaIdDefault { get; } = 4;
+        public override int MatricaIdDefault { get; } = (int)Matrica.Odpad;
         public override bool MaSledovaneUkazovatele { get; } = true;
         public override bool? IsCudzi { get; } = false;
         public override bool? IsPitnaVoda { get; } = false;
@@ -246,7 +246,7 @@ namespace Zenverix.DataAccess
         public override TypOdbernehoObjektu TypOdbernehoObjektu { get; } = TypOdbernehoObjektu.OdpOdlahcKomory;
         public TypOdbernehoObjektuVakCudzi TypOdbernehoObjektuVakCudzi { get; } = TypOdbernehoObjektuVakCudzi.OdpOdlahcKomory;
         protected override ReadOnlyCollection<Matrica> MatriceSource { get; } = OdpadovaVoda();
-        public override int MatricaIdDefault { get; } = 4;
+        public override int MatricaIdDefault { get; } = (int)Matrica.Odpad;
         public override bool MaSledovaneUkazovatele { get; } = false;
         public override bool? IsCudzi { get; } = false;
         public override bool? IsPitnaVoda { get; } = false;
@@ -261,7 +261,7 @@ namespace Zenverix.DataAccess
         public override x_T SourceTable { get; } = x_T.OdpObjektOV;
         public override x_T LimityTable { get; } = x_T.OdpLimityOV;
         public override TypOdbernehoObjektuTable TypOdbernehoObjektuTable { get; } = TypOdbernehoObjektuTable.OdpObjektOV;
-        public override int MatricaIdDefault { get; } = 4;
+        public override int MatricaIdDefault { get; } = (int)Matrica.Odpad;
         public override bool MaSledovaneUkazovatele { get; } = true;
         public override string CudziColumn { get; } = "Cudzi";
         public override bool? IsPitnaVoda { get; } = false;
