@@ -66,9 +66,9 @@ namespace ZenroVia
 		}
 
 		/// <summary>
-		/// Archive copy of the Tech columns. Keep names, types and sizes the same as in
-		/// SetOdpObjektCovV605Tech, with positions one higher from 3 on, so a Tech row can be
-		/// copied here column for column.
+		/// Archive copy of the Tech columns except FileName. Keep names, types and sizes the same as
+		/// in SetOdpObjektCovV605Tech, with positions one higher from 3 on, so the shared columns of
+		/// a Tech row can be copied here column for column.
 		/// </summary>
 		private static void SetOdpObjektCovV605TechArchiv(Dictionary<x_TV, Dictionary<string, Values>> dtData)
         {
