@@ -550,12 +550,12 @@ namespace Zenverix
 		public static DataTable SelectToTable(this DataTable dtInput, string filter, string sort = null)
 		{
 			DataTable dtOutput = dtInput.Clone();
-			var dr = dtInput.Select(filter, sort);
+			var drs = dtInput.Select(filter, sort);
 
-			for (int i = 0; i < dr.Length; i++)
+			for (int i = 0; i < drs.Length; i++)
 			{
 				// ImportRow keeps each row's values and row state.
-				dtOutput.ImportRow(dr[i]);
+				dtOutput.ImportRow(drs[i]);
 			}
 
 			return dtOutput;
@@ -587,10 +587,10 @@ namespace Zenverix
 
 		public static void MergeColumns(this DataTable dtOriginal, DataTable dtToBeAdded, params string[] columnsToBeMatched)
 		{
-			List<string> colToBeAdded = columnsToBeMatched.ToList();
+			List<string> colsToBeMatched = columnsToBeMatched.ToList();
 			// Every column of the added table except the match columns is appended to the original
 			// table, so their names must not already exist there.
-			List<string> otherColumnsNotContainedInCompareColumns = dtToBeAdded.Columns.Cast<DataColumn>().ToList().ConvertAll(c => c.ColumnName).Except(colToBeAdded).ToList();
+			List<string> otherColumnsNotContainedInCompareColumns = dtToBeAdded.Columns.Cast<DataColumn>().ToList().ConvertAll(c => c.ColumnName).Except(colsToBeMatched).ToList();
 
 			for (int i = 0; i < otherColumnsNotContainedInCompareColumns.Count; i++)
 			{
@@ -602,7 +602,7 @@ namespace Zenverix
 			{
 				var drOriginal = dtOriginal.Rows[r];
 
-				string filter = colToBeAdded.Aggregate(" AND ", c =>
+				string filter = colsToBeMatched.Aggregate(" AND ", c =>
 				{
 					string apo = dtOriginal.Columns[c].DataType == typeof(string) ? "'" : "";
 					// String keys are quoted with apostrophes doubled, so O'Neil becomes 'O''Neil'
