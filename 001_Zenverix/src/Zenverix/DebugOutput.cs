@@ -221,12 +221,12 @@ namespace Zenverix
 
                 if (completeStackTrace)
                 {
-                    var aa = stackTrace.GetFrames();
+                    var frames = stackTrace.GetFrames();
                     // Starts after the reported frame. Frames with no source file, such as
                     // framework code, are skipped.
-                    for (int i = (frameIndex + 1); i < aa.Length; i++)
+                    for (int i = (frameIndex + 1); i < frames.Length; i++)
                     {
-                        frameMethod = aa[i];
+                        frameMethod = frames[i];
                         var f = frameMethod.GetFileName();
                         if (f == null) continue;
                         filename = Path.GetFileNameWithoutExtension(f);
