@@ -66,12 +66,12 @@ namespace Zenverix {
 		//http://stackoverflow.com/questions/923492/generic-extension-method-to-set-textbox-text
 		public static void SetPropertyValue(this object Object, string property, object value) {
 			try {
-				Type okno = Object.GetType();
+				Type type = Object.GetType();
 				// GetProperty matches public members only and is case-sensitive. An unknown name
 				// gives null, and the resulting NullReferenceException is wrapped with the
 				// property name.
-				PropertyInfo proba = okno.GetProperty(property);
-				proba.SetValue(Object, value, null);
+				PropertyInfo propertyInfo = type.GetProperty(property);
+				propertyInfo.SetValue(Object, value, null);
 			} catch(Exception ex) {
 				throw new Exception("Property=" + property + ", Value=" + value, ex);
 			}
@@ -80,9 +80,9 @@ namespace Zenverix {
 
 		public static object GetPropertyValue(this object Object, string property) {
 			try {
-				Type okno = Object.GetType();
-				PropertyInfo proba = okno.GetProperty(property);
-				return proba.GetValue(Object, null);
+				Type type = Object.GetType();
+				PropertyInfo propertyInfo = type.GetProperty(property);
+				return propertyInfo.GetValue(Object, null);
 			} catch(Exception ex) {
 				throw new Exception("Property=" + property, ex);
 			}
@@ -90,10 +90,10 @@ namespace Zenverix {
 
 		public static void SetFieldValue(this object Object, string field, object value) {
 			try {
-				Type okno = Object.GetType();
+				Type type = Object.GetType();
 				// Unlike the property helpers, fields are looked up as public or non-public,
 				// static or instance, ignoring case.
-				FieldInfo fieldInfo = okno.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.IgnoreCase | BindingFlags.Public);
+				FieldInfo fieldInfo = type.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.IgnoreCase | BindingFlags.Public);
 				fieldInfo.SetValue(Object, value);
 			} catch(Exception ex) {
 				throw new Exception("Field=" + field + ", Value=" + value, ex);
@@ -102,8 +102,8 @@ namespace Zenverix {
 
 		public static object GetFieldValue(this object Object, string field) {
 			try {
-				Type okno = Object.GetType();
-				FieldInfo fieldInfo = okno.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.IgnoreCase | BindingFlags.Public);
+				Type type = Object.GetType();
+				FieldInfo fieldInfo = type.GetField(field, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.IgnoreCase | BindingFlags.Public);
 				return fieldInfo.GetValue(Object);
 			} catch(Exception ex) {
 				throw new Exception("Field=" + field, ex);
@@ -165,13 +165,13 @@ namespace Zenverix {
 		}
 
 		public static object AddObject(this object v1, object v2) {
-			// Despite the names, these flags are true when the value is non-empty. With both
+			// These flags are true when the value is non-empty. With both
 			// filled, the result is their decimal sum. Otherwise the filled one is returned, or v2
 			// when both are empty.
-			bool v1empty = (v1.ToStringEmptyIfNull().Length > 0);
-			bool v2empty = (v2.ToStringEmptyIfNull().Length > 0);
-			return v1empty && v2empty ? ZenroVia.Fn.Math.DecimalParse(v1) + ZenroVia.Fn.Math.DecimalParse(v2) :
-				v1empty ? v1 : v2;
+			bool v1filled = (v1.ToStringEmptyIfNull().Length > 0);
+			bool v2filled = (v2.ToStringEmptyIfNull().Length > 0);
+			return v1filled && v2filled ? ZenroVia.Fn.Math.DecimalParse(v1) + ZenroVia.Fn.Math.DecimalParse(v2) :
+				v1filled ? v1 : v2;
 		}
 
 
@@ -204,8 +204,7 @@ namespace Zenverix {
 			List<classGetEvents> list = new List<classGetEvents>();
 
 			foreach(Type type in allBaseTypes) {
-				var v = GetEvents(con, type);
-				list.AddRange(v);
+				list.AddRange(GetEvents(con, type));
 			}
 
 			return list;
