@@ -287,16 +287,16 @@ namespace Zenverix {
 			var sb = new StringBuilder();
 			
 			for(int c = 0; c < input.Length; c++) {
-				char i = input[c];
+				char ch = input[c];
 				
 				// Wildcard and bracket characters are wrapped in brackets so a LIKE pattern
 				// matches them literally. Quotes are doubled.
-				if(i == '*' || i == '%' || i == '[' || i == ']')
-					sb.Append("[").Append(i).Append("]");
-				else if(i == '\'')
+				if(ch == '*' || ch == '%' || ch == '[' || ch == ']')
+					sb.Append("[").Append(ch).Append("]");
+				else if(ch == '\'')
 					sb.Append("''");
 				else
-					sb.Append(i);
+					sb.Append(ch);
 			}
 			
 			return sb.ToString();
