@@ -179,11 +179,10 @@ namespace ZenroVia.Fn
             // Number, postal code and city are added only when the street is not NULL. Each one is
             // prefixed with its separator inside ISNULL, so a NULL part drops its separator too.
             // The arguments are inserted as raw SQL text.
-            string CuzAdresa = string.Format(
+            return string.Format(
                 " ISNULL({0}.{1}, '') + CASE WHEN {0}.{1} IS NULL THEN '' ELSE " +
                 "ISNULL(' ' + {0}.{2}, '') + ISNULL(', ' + {0}.{3}, '') + ISNULL(', ' + {0}.{4}, '') END ",
                 table, ulica, cislo, psc, mesto);
-            return CuzAdresa;
         }
 
         public static void ClearEmptyColumns(DataTable Table, bool ChangeColumnNames)
