@@ -252,10 +252,9 @@ namespace ZenroVia.Fn
         /// </summary>
         public static string SqlFormulaCreateSafe(string s)
         {
-            var res = "DECLARE @vysledok DECIMAL(24,8)\r\n" +
+            return "DECLARE @vysledok DECIMAL(24,8)\r\n" +
                 "SET @vysledok=" +  SqlFormulaCreate(s, false) + "\r\n" +
                 "SELECT @vysledok";
-            return res;
         }
 
         /// <summary>
@@ -385,8 +384,7 @@ namespace ZenroVia.Fn
 
         public static decimal Min(List<decimal> Data)
         {
-            decimal[] things = Data.ToArray();
-            return Min(things);
+            return Min(Data.ToArray());
         }
 
         /// <summary>
@@ -407,8 +405,7 @@ namespace ZenroVia.Fn
 
         public static decimal Max(List<decimal> Data)
         {
-            decimal[] things = Data.ToArray();
-            return Max(things);
+            return Max(Data.ToArray());
         }
 
         /// <summary>
@@ -430,8 +427,7 @@ namespace ZenroVia.Fn
             {
                 Sum += num[i];
             }
-            double Avg = Sum / System.Convert.ToDouble(num.Length);
-            return Avg;
+            return Sum / System.Convert.ToDouble(num.Length);
         }
 
         public static double Average(int[] num)
@@ -441,8 +437,7 @@ namespace ZenroVia.Fn
             {
                 Sum += num[i];
             }
-            double Avg = Sum / System.Convert.ToDouble(num.Length);
-            return Avg;
+            return Sum / System.Convert.ToDouble(num.Length);
         }
 
         public static double Average(ArrayList num)
@@ -452,8 +447,7 @@ namespace ZenroVia.Fn
             {
                 Sum += (double)num[i];
             }
-            double Avg = Sum / System.Convert.ToDouble(num.Count);
-            return Avg;
+            return Sum / System.Convert.ToDouble(num.Count);
         }
 
         /// <summary>
@@ -1214,10 +1208,10 @@ namespace ZenroVia.Fn
             object result = null;
             if (Cislo != null && Cislo.ToString().Length > 0)
             {
-                Type tipIPAD = System.Type.GetType(Cislo.GetType().ToString());
-                if (tipIPAD == typeof(int) || tipIPAD == typeof(Int16))
+                Type typ = System.Type.GetType(Cislo.GetType().ToString());
+                if (typ == typeof(int) || typ == typeof(Int16))
                     result = System.Convert.ToInt32(Cislo);
-                if (tipIPAD == typeof(decimal))
+                if (typ == typeof(decimal))
                     result = (decimal)Cislo;
             }
             return result;
@@ -1392,10 +1386,10 @@ namespace ZenroVia.Fn
 
             int i = hlavnyUdaj.ToString().IndexOfAny(new char[] { '.', ',' });
             int platdec = i == -1 ? 0 : hlavnyUdaj.ToString().Length - i - 1;
-            var String = Round(decimal.Parse(hlavnyUdaj.ToString().Replace(".", ",")) + decimal.Parse(pripocitavanyUdaj.ToString().Replace(".", ",")), platdec).ToString();
+            var sum = Round(decimal.Parse(hlavnyUdaj.ToString().Replace(".", ",")) + decimal.Parse(pripocitavanyUdaj.ToString().Replace(".", ",")), platdec).ToString();
             if (hlavnyUdaj.ToString().Contains("."))
-                String = String.Replace(",", ".");
-            return String;
+                sum = sum.Replace(",", ".");
+            return sum;
         }
 
         public static int GetPocetPrekroceniSpodnaStatistika(DataTable dtPrint, string znak, int startColumn)
@@ -1493,8 +1487,8 @@ namespace ZenroVia.Fn
         public static int GetNumberOfDecimalPlaces(string DecValueInString)
         {
             var decSign = DecValueInString.Contains(",") ? "," : ".";
-            var deciCount = DecValueInString.IndexOf(decSign);
-            return deciCount == -1 ? 0 : DecValueInString.Length - deciCount - 1;
+            var decIndex = DecValueInString.IndexOf(decSign);
+            return decIndex == -1 ? 0 : DecValueInString.Length - decIndex - 1;
         }
 
         public static int GetNumberOfDecimalPlaces(DataTable dt, int column)
