@@ -238,7 +238,7 @@ namespace ZenroVia.Fn
 			string result = "";
 			string milion = null;
 			string tisic_stovka = null;
-			string decade_tisic = null;
+			string stovka = null;
 			string number_jednotky = null;
 
 			string text = n.ToString();
@@ -259,8 +259,8 @@ namespace ZenroVia.Fn
 			}
 			if (text.Length > 2)
 			{
-				decade_tisic = text.Substring(0, 1);
-				text = text.Substring(decade_tisic.Length, text.Length - decade_tisic.Length);
+				stovka = text.Substring(0, 1);
+				text = text.Substring(stovka.Length, text.Length - stovka.Length);
 			}
 			number_jednotky = text;
 			text = n.ToString();
@@ -293,9 +293,9 @@ namespace ZenroVia.Fn
 				}
 				result += "tisíc";
 			}
-			if (decade_tisic != null && decade_tisic != "0")
+			if (stovka != null && stovka != "0")
 			{
-				result += decade_tisic.Substring(0, 1) == "1" ? "" : decade_tisic.Substring(0, 1) == "2" ? "dve" : getNumberText(long.Parse(decade_tisic.Substring(0, 1)));
+				result += stovka.Substring(0, 1) == "1" ? "" : stovka.Substring(0, 1) == "2" ? "dve" : getNumberText(long.Parse(stovka.Substring(0, 1)));
 				result += "sto";
 			}
 			if (number_jednotky != null)
