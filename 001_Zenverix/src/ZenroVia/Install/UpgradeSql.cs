@@ -44,14 +44,14 @@ namespace ZenroVia.Install
 
 
             //ak nie je potrebne ziadne testovanie, tak skonci
-            bool funkcie_a_view_a_procedury_z_databazy_treba_danho_regenerovat = Functions.NeedsRegenerate();
+            bool funkcie_v_databazy_treba_danho_regenerovat = Functions.NeedsRegenerate();
             // Each check is stored in its own variable, so all three NeedsRegenerate calls always
             // run and none is skipped by short-circuiting.
             bool view_v_databazy_treba_danho_regenerovat = Views.NeedsRegenerate();
             bool procedures_v_databazy_treba_danho_regenerovat = Procedures.NeedsRegenerate();
 
             bool funkcie_a_view_a_procedury_v_databaze_treba_danho_regenerovat = 
-                funkcie_a_view_a_procedury_z_databazy_treba_danho_regenerovat ||
+                funkcie_v_databazy_treba_danho_regenerovat ||
                 view_v_databazy_treba_danho_regenerovat ||
                 procedures_v_databazy_treba_danho_regenerovat;
 
