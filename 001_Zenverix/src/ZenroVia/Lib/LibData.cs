@@ -113,13 +113,13 @@ namespace ZenroVia.Lib
     private string ExceptionText(Exception e)
     {
       DBConcurrencyException DBEx = e as DBConcurrencyException;
-      SqlException dbEx = e as SqlException;
+      SqlException sqlEx = e as SqlException;
       string res = "";
       if (DBEx != null)
         res = ", " + DBEx.Row.Table.TableName + ".Id=" + DBEx.Row[0].ToString();
-      else if (dbEx != null)
-        foreach (SqlError ex in dbEx.Errors)
-          res += ", " + ex.Number.ToString();
+      else if (sqlEx != null)
+        foreach (SqlError err in sqlEx.Errors)
+          res += ", " + err.Number.ToString();
       string sType = e.GetType()?.ToString();
       return sType + res + ";;" + e.Message;
     }
@@ -307,8 +307,7 @@ namespace ZenroVia.Lib
     }
     public object drColumn(DataColumn oColumn, string sFilter = "", string sSort = "")
     {
-      DataTable dt = oColumn.Table;
-      DataRow dr = drSelect(dt, sFilter, sSort, DataViewRowState.CurrentRows);
+      DataRow dr = drSelect(oColumn.Table, sFilter, sSort, DataViewRowState.CurrentRows);
       return dr != null ? dr[oColumn.Ordinal] : oColumn.DefaultValue;
     }
     public object drColumn(DataColumn oColumn, bool bCurrent)
