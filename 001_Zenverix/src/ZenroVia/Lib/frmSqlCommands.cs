@@ -132,8 +132,8 @@ namespace ZenroVia.Lib
       // Re-applies the current filters to every stored command. The list keeps all entries,
       // including ones that were hidden by filters.
       richTextBox1.Text = "";
-      foreach (SqlCommandDebug i in ListCommands)
-        AddToSqlCommandList(i);
+      foreach (SqlCommandDebug sqlCommand in ListCommands)
+        AddToSqlCommandList(sqlCommand);
     }
   }
 }
