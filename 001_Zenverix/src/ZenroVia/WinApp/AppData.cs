@@ -63,7 +63,7 @@ namespace ZenroVia.WinApp
 
     public static string SqlSetSettings(string database)
     {
-      string ret = "" +
+      return "" +
       "USE [" + database?.Replace("]", "]]") + "]\r\n" +
       "SET DATEFORMAT DMY\r\n" +
       "SET DATEFIRST 1\r\n" +
@@ -71,7 +71,6 @@ namespace ZenroVia.WinApp
       "SET ANSI_PADDING ON\r\n" +
       "SET CONCAT_NULL_YIELDS_NULL ON\r\n" +
       "SET QUOTED_IDENTIFIER ON";
-      return ret;
     }
 
     public static void SetAttributes(SqlConnection connection)
