@@ -521,7 +521,7 @@ namespace ZenroVia.WinApp
                     for (int j = 0; j < VisibleColumns.Length; j++)
                     {
                         // ord is an index into dt.Columns, not a position within the exported set.
-                        int ord = (int)VisibleColumns[j];
+                        int ord = VisibleColumns[j];
 
                         ew.WriteExcelAutoStyledCell(r[ord]);
 
@@ -543,10 +543,10 @@ namespace ZenroVia.WinApp
         {
             StringBuilder str = new StringBuilder();
 
-            int iii = 0;
+            int border = 0;
             // The result is a bare HTML table with border 0. Excel opens this format even though
             // the file is saved as .xls.
-            str.Append("<Table border=" + iii.ToString() + ">");
+            str.Append("<Table border=" + border.ToString() + ">");
 
             if (Headers != null)
             {
@@ -562,7 +562,7 @@ namespace ZenroVia.WinApp
                 str.Append("<TR>");
                 for (int j = 0; j < VisibleColumns.Length; j++)
                 {
-                    int ord = (int)VisibleColumns[j];
+                    int ord = VisibleColumns[j];
                     // Null values are written as an empty cell.
                     str.Append("<TD>" + System.Net.WebUtility.HtmlEncode(r[ord]?.ToString()) + "</TD>");
                 }
@@ -724,7 +724,7 @@ namespace ZenroVia.WinApp
             {
                 for (int j = 0; j < VisibleColumns.Length; j++)
                 {
-                    int ord = (int)VisibleColumns[j];
+                    int ord = VisibleColumns[j];
                     s += (j == 0 ? "" : ";") + Export.CsvValue(r[ord]?.ToString());
                 }
                 // Each row ends with CRLF, including the last one.
