@@ -652,16 +652,8 @@ namespace Zenverix
 		{
 			foreach (string table in tables)
 			{
-				DataTable dt = ds.Tables[table];
-				// Relations and their foreign-key constraints are cleared first because a table that
-				// still takes part in a relation or a foreign key cannot be removed from the DataSet.
-				foreach (DataRelationCollection relations in new[] { dt.ChildRelations, dt.ParentRelations })
-					foreach (DataRelation dr in relations)
-						if (dr.ChildKeyConstraint != null)
-							dr.ChildTable.Constraints.Remove(dr.ChildKeyConstraint);
-				dt.ChildRelations.Clear();
-				dt.ParentRelations.Clear();
-				ds.Tables.Remove(dt);
+				// Relations and their foreign-key constraints go first, as DatasetTableRemove does.
+				ZenroVia.Fn.Data.DatasetTableRemove(ds, ds.Tables[table]);
 			}
 		}
 
