@@ -74,15 +74,21 @@ namespace PrevisLib.Tests
         }
 
         [TestMethod]
-        public void Transactions_MisuseIsRefused()
+        public void Transactions_FailureRollsBack_MisuseIsRefused()
         {
-            var conn = SqlConnectionService.New(StandIn.ConnectionString("PrevisTx"), startTransaction: true);
-            conn.Exec("CREATE TABLE Obce (Id INT NOT NULL PRIMARY KEY)");
-            Assert.AreEqual("Call EndTransaction before disposing", Assert.ThrowsException<Exception>(() => conn.Dispose()).Message);
-            conn.EndTransaction(false);
-            conn.Dispose();
-
             var data = OpenAppData("PrevisTx", "CREATE TABLE Obce (Id INT NOT NULL PRIMARY KEY)");
+            // a failing statement leaves the using block: its exception comes out, the transaction is rolled back
+            Assert.ThrowsException<SqlException>(() =>
+            {
+                using (var conn = SqlConnectionService.New(startTransaction: true))
+                {
+                    conn.Exec("INSERT INTO Obce (Id) VALUES (@Id)", new SqlVal("@Id", 1));
+                    conn.Exec("INSERT INTO Obce (Id) VALUES (@Id)", new SqlVal("@Id", 1));
+                    conn.EndTransaction(true);
+                }
+            });
+            Assert.AreEqual(0, data.DAO.ExecVal("SELECT COUNT(1) FROM Obce"));
+
             data.Transaction_Begin();
             Assert.AreEqual("this.Transaction != null", Assert.ThrowsException<Exception>(() => data.Transaction_Begin()).Message);
             data.DAO.Exec("INSERT INTO Obce (Id) VALUES (@Id)", new object[] { "@Id", 1 });

@@ -29,6 +29,14 @@ namespace PrevisLib.Tests
         public object Do(object Param) { Done++; return null; }
     }
 
+    /// <summary>A plug-in without a top menu: it gets no menu item.</summary>
+    [PlugInMenu("BezMenu", "", "BezMenu")]
+    public class MenulessPlugIn : IPlugIn
+    {
+        public bool Init(object App, MenuStrip Menu, string PlugInName) => true;
+        public object Do(object Param) => null;
+    }
+
     /// <summary>Implements IPlugIn but has no PlugInMenu: it is left out.</summary>
     public class UnlistedPlugIn : IPlugIn
     {
@@ -152,6 +160,7 @@ namespace PrevisLib.Tests
             string bin = Path.GetDirectoryName(typeof(PlugIn).Assembly.Location);
             foreach (string dll in new[] { "PrevisLib", "PrevisLib.Tests", "Newtonsoft.Json", "Microsoft.Office.Interop.Excel", "Microsoft.VisualStudio.TestPlatform.TestFramework" })
                 File.Copy(Path.Combine(bin, dll + ".dll"), Path.Combine(dir, dll + ".dll"));
+            File.WriteAllText(Path.Combine(dir, "native.dll"), "no assembly"); // a native DLL holds no plug-in
             AppDomain program = AppDomain.CreateDomain("program", null, new AppDomainSetup { ApplicationBase = dir });
             try
             {
@@ -308,10 +317,10 @@ namespace PrevisLib.Tests
             Assert.AreEqual("sk-SK", Thread.CurrentThread.CurrentUICulture.Name);
 
             // No language stored: each is tried with Excel started by its CLSID; COM does not exist
-            // under Mono, so none is stored and the last one tried is used.
+            // under Mono, so none works, none is stored and the program language stays.
             App.Data.DAO.Exec("UPDATE UserSettings SET ExcelLanguage_Id=NULL");
-            Assert.IsTrue(CurrentCulture.SetExcelLanguage());
-            Assert.AreEqual("de-DE", Thread.CurrentThread.CurrentCulture.Name);
+            Assert.IsFalse(CurrentCulture.SetExcelLanguage());
+            Assert.AreEqual("sk-SK", Thread.CurrentThread.CurrentCulture.Name);
             Assert.AreEqual(DBNull.Value, App.Data.DAO.ExecVal("SELECT ExcelLanguage_Id FROM UserSettings"));
         }
 

@@ -7,7 +7,7 @@ namespace ZenroVia
 {
     /// <summary>
     /// Base class for connections. Callers open with Constructor or borrow a connection, and they
-    /// must end any transaction before Dispose.
+    /// end a transaction with EndTransaction; Dispose rolls back one left open.
     /// </summary>
     public abstract class ConnectionService : IDisposable
     {
@@ -84,12 +84,6 @@ namespace ZenroVia
 
         protected virtual void Dispose(bool disposing) {
             if (!disposedValue) {
-                // Dispose refuses to run while a transaction is open, so callers must end it with
-                // Commit or Rollback first. This check is skipped when called from the finalizer.
-                if (disposing && Transaction != null) {
-                    throw new Exception("Call EndTransaction before disposing");
-                }
-
                 // A borrowed connection is never closed or disposed here.
                 if (this.ConnectionOwner) {
                     if (Connection != null && Connection.State != ConnectionState.Closed) {
@@ -98,6 +92,8 @@ namespace ZenroVia
                 }
 
                 if (disposing) {
+                    // A transaction still open, e.g. when an exception leaves a using block, is
+                    // rolled back by its Dispose, and that exception stays the one the caller sees.
                     if (Transaction != null) {
                         Transaction.Dispose();
                         Transaction = null;

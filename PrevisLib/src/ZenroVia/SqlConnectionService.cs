@@ -66,7 +66,7 @@ namespace ZenroVia {
                 disposedValue = true;
             }
 
-            // The base class also throws if a transaction is still open.
+            // The base class also rolls back a transaction that is still open.
             base.Dispose(disposing);
         }
 

@@ -365,10 +365,6 @@ namespace Zenverix
 			if (drs.Length == 0)
 				return list;   // prazdny list
 
-			var dt = drs[0].Table;
-			// AcceptChanges commits pending changes in the whole table the rows belong to, not
-			// only in the given rows.
-			dt.AcceptChanges();
 			ColumnToListInner(drs, funcGetCellValue, options, allowNulls, list);
 			return list;
 		}

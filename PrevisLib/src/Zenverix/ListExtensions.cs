@@ -205,8 +205,8 @@ namespace Zenverix
             
             if (sortLists)
             {
-                sortThis = This.OrderBy(s => s).ToList();
-                sortList = list.OrderBy(s => s).ToList();
+                sortThis = This.OrderBy(s => s, Comparer<T>.Create(compare)).ToList();
+                sortList = list.OrderBy(s => s, Comparer<T>.Create(compare)).ToList();
             }
             
             for (int i = 0; i < sortThis.Count; i++)

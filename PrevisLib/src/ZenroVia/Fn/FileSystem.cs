@@ -108,17 +108,17 @@ namespace ZenroVia.Fn
             try
             {
 
-                AuthorizationRuleCollection collection = System.IO.Directory.GetAccessControl(directoryPath).GetAccessRules(true, true, typeof(NTAccount));
-                // This takes the first rule with an Allow type of any kind, for any account, and
-                // reports true. It does not check the write right or the current user, and Deny
-                // rules are never looked at.
+                AuthorizationRuleCollection collection = System.IO.Directory.GetAccessControl(directoryPath).GetAccessRules(true, true, typeof(SecurityIdentifier));
+                WindowsIdentity user = WindowsIdentity.GetCurrent();
+                // Only rules on the write right for the current user or one of the user's groups
+                // count: an Allow rule grants access, a Deny rule takes it away.
                 foreach (FileSystemAccessRule rule in collection)
                 {
-                    if (rule.AccessControlType == AccessControlType.Allow)
-                    {
-                        isWriteAccess = true;
-                        break;
-                    }
+                    if ((rule.FileSystemRights & FileSystemRights.WriteData) == 0 || !(rule.IdentityReference.Equals(user.User) || user.Groups.Contains(rule.IdentityReference)))
+                        continue;
+                    if (rule.AccessControlType == AccessControlType.Deny)
+                        return false;
+                    isWriteAccess = true;
                 }
 
             }
@@ -426,11 +426,9 @@ namespace ZenroVia.Fn
 
             try
             {
-                // This renames the file to name + "_" and back. If the first rename works and the
-                // second fails, the file stays under the "_" name and the method reports true. An
-                // existing name + "_" file also makes the method report true.
-                move(FileName, FileName + "_");
-                move(FileName + "_", FileName);
+                // Opening the file for reading with no sharing fails while another handle has it
+                // open; the file keeps its name.
+                using (new FileStream(FileName, FileMode.Open, FileAccess.Read, FileShare.None)) { }
                 return false;
             }
             catch

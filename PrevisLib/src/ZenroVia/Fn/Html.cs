@@ -75,8 +75,9 @@ namespace ZenroVia.Fn
         {
             // Takes the text after the first occurrence of begin up to the next end. With a
             // missing marker, the whole input is returned unchanged. Empty parts are kept, so code
-            // that starts with begin, e.g. "<body>..", gives the text after it.
-            return htmlCode.Contains(begin) && htmlCode.Contains(end) ? htmlCode.Split(new string[] { begin }, StringSplitOptions.None)[1].Split(new string[] { end }, StringSplitOptions.None)[0] : htmlCode;
+            // that starts with begin, e.g. "<body>..", gives the text after it. An empty begin
+            // takes the text from the start.
+            return htmlCode.Contains(begin) && htmlCode.Contains(end) ? (begin.Length == 0 ? htmlCode : htmlCode.Split(new string[] { begin }, StringSplitOptions.None)[1]).Split(new string[] { end }, StringSplitOptions.None)[0] : htmlCode;
         }
     }
 }

@@ -339,8 +339,8 @@ namespace ZenroVia.Fn
 		}
 		/// <summary>
 		/// Returns the IN list values with spaces removed, or ["NULL"] / ["NOT NULL"] for IS NULL
-		/// tests, or an empty array when the column is not found. The match requires the column
-		/// name followed by a space.
+		/// tests, or an empty array when the column is not found or has another test. The match
+		/// requires the column name followed by a space.
 		/// </summary>
 		public static string[] GetArgumentsFromMultipleFilter(string filter, string ColumnName)
 		{
@@ -353,14 +353,13 @@ namespace ZenroVia.Fn
 					IN = IN.Substring(IN.IndexOf("(") + 1).Replace(" ", "");
 					return IN.Split(',');
 				}
-				else
+				else if (filter.ToLower().Contains(ColumnName.ToLower() + " is "))
 				{
-					string Null = filter.Substring(ColumnIndex, filter.IndexOf("NULL", ColumnIndex) - ColumnIndex);
+					string Null = filter.Substring(ColumnIndex, filter.ToUpper().IndexOf("NULL", ColumnIndex) - ColumnIndex);
 					return new string[] { Null.ToLower().Contains("is not") ? "NOT NULL" : "NULL" };
 				}
 			}
-			else
-				return new string[] { };
+			return new string[] { };
 		}
 		/// <summary>
 		/// The result starts at s1 and ends just before the first s2 after it; s1 is included, s2
@@ -458,7 +457,7 @@ namespace ZenroVia.Fn
 			if (Vars.ShowSecondaryCurrency)
 			{
 				// The koruna amount is rounded to two decimals before being written as words.
-				result = Fn.Str.NumberAsText(valueInSk) + " Eur" + " (" + Fn.Str.NumberAsText(Round((Decimal.Parse(valueInSk) / 0.033193918M).ToString(), 2).ToString()) + " Sk)";
+				result = Fn.Str.NumberAsText(valueInSk) + " Eur" + " (" + Fn.Str.NumberAsText(Round((Decimal.Parse(valueInSk.Replace(".", ",")) / 0.033193918M).ToString(), 2).ToString()) + " Sk)";
 			}
 			else
 			{
@@ -532,7 +531,7 @@ namespace ZenroVia.Fn
 			if (rtb.Text.Length > 0)
 			{
 				rtb.Select(rtb.Text.Length, 0);
-				rtb.Text += "\r\n";
+				rtb.AppendText("\r\n");
 			}
 			text = text.Replace("</i>", "</b>").Replace("<i>", "<b>").Replace("<br>", "\n").Replace(";", "\n");
 			int linkStart = -1;

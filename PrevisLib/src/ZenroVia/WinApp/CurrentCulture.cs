@@ -60,15 +60,15 @@ namespace ZenroVia.WinApp
 
         bool bResult = TryExcelLanguage(TypeForExcel);
         // TryExcelLanguage returns false on success, so the first language under which Excel can
-        // create a workbook is saved for the user.
+        // create a workbook is saved for the user and returned; with none, null is returned.
         if (!bResult)
         {
           App.Data.DAO.Exec("UPDATE UserSettings SET ExcelLanguage_Id=" + row["Id"]?.ToString() + " WHERE Id=" + UserID.ToString());
-          break;
+          return TypeForExcel;
         }
       }
       
-      return TypeForExcel;
+      return null;
     }
 
     static bool TryExcelLanguage(string language)

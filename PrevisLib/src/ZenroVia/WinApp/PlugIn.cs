@@ -149,8 +149,9 @@ namespace ZenroVia.WinApp {
       Type[] tps;
       PlugInMenu pi;
       foreach (String iph in d) {
-        a = Assembly.LoadFrom(iph);
-        tps = a.GetTypes();
+        // A native DLL, or an assembly whose types do not load, holds no plug-in.
+        try { a = Assembly.LoadFrom(iph); tps = a.GetTypes(); }
+        catch (Exception e) when (e is BadImageFormatException || e is FileLoadException || e is ReflectionTypeLoadException) { continue; }
         foreach (Type t in tps) {
           Type tn = t.GetInterface("IPlugIn");
           if (tn != null) {
@@ -208,6 +209,9 @@ namespace ZenroVia.WinApp {
                 this._MainMenu.Items.Insert(this._MainMenu.Items.Count - pi.PositionTopMenu, tsi);
               }                
             }
+            // Without a top menu name, or with a top item that is no menu item, there is no
+            // menu to put the plug-in in.
+            if (!(tsi is ToolStripMenuItem)) continue;
             foreach (ToolStripItem im in ((ToolStripMenuItem)tsi).DropDownItems) {
               if (im.Name == pi.SubMenuName) { tsi1 = im; break; }
             }
