@@ -474,12 +474,6 @@ namespace ZenroVia.Fn
 
 
 
-        private static void move(string SourcePathAndFilename, string DestinationPathAndFilename)
-        {
-            System.IO.FileInfo SourceFI = new FileInfo(SourcePathAndFilename);
-            SourceFI.MoveTo(DestinationPathAndFilename);
-        }
-
 
 
         public static DateTime FileLastModified(string path)
